@@ -1,0 +1,9 @@
+namespace HCCalc.Models
+{
+    class ProductionCurves
+    {
+        public ProductionCurves() { 
+        
+        }
+    }
+}
