@@ -1,5 +1,4 @@
 using System;
-using HCCalc.Calculation;
 
 namespace HCCalc.Forms
 {

@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using HCCalc.Core.Helpers;
 using HCCalc.Models.ViewModel;
 
 namespace HCCalc.Forms

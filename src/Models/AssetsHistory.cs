@@ -6,7 +6,6 @@ using System.Data.Linq.Mapping;
 using System.Data.Linq;
 using HCCalc.Models.ViewModel;
 using HCCalc.Utils;
-using HCCalc.Models.Enums;
 
 namespace HCCalc.Models
 {

@@ -1,4 +1,3 @@
-using HCCalc.Controllers;
 
 namespace HCCalc.Models.ViewModel
 {
