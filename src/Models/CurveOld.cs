@@ -190,7 +190,7 @@ namespace HCCalc.Models
 
                     double Alpha = 0;
                     double Beta = 0;
-                    double Gamma = P10 + P90 / 2;
+                    double Gamma = (P10 + P90) / 2;
 
                     TriangularResolution resolution = new TriangularResolution(P10, 0.1, P90, 0.1, Gamma);
                     resolution.resolveGetAandB(ref   Alpha, ref  Beta);

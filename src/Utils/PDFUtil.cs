@@ -47,12 +47,12 @@ namespace HCCalc.Utils
 
             Paragraph space_free = new Paragraph(" ");
             Paragraph sendparagraph = new Paragraph("HHCalc",
-                new Font(Font.FontFamily.HELVETICA, 14, Font.BOLD));
+                new Font(Font.HELVETICA, 14, Font.BOLD));
             sendparagraph.Alignment = Element.ALIGN_CENTER;
 
             doc.Add(sendparagraph);
-            Font subFont = new Font(Font.FontFamily.HELVETICA, 12, Font.ITALIC);
-            subFont.Color = BaseColor.GRAY;
+            Font subFont = new Font(Font.HELVETICA, 12, Font.ITALIC);
+            subFont.Color = BaseColor.Gray;
             Paragraph info = new Paragraph("Asset Information", subFont);
             info.Alignment = Element.ALIGN_CENTER;
             doc.Add(info);
@@ -64,9 +64,9 @@ namespace HCCalc.Utils
             // A missing name still adds an empty bold line, so the layout below keeps the same
             // spacing.
             if (history.CH_NAME == null)
-                name_asset = new Paragraph("\n", new Font(Font.FontFamily.HELVETICA, 12, Font.BOLD));
+                name_asset = new Paragraph("\n", new Font(Font.HELVETICA, 12, Font.BOLD));
             else
-                name_asset = new Paragraph(history.CH_NAME + "\n", new Font(Font.FontFamily.HELVETICA, 12, Font.BOLD));
+                name_asset = new Paragraph(history.CH_NAME + "\n", new Font(Font.HELVETICA, 12, Font.BOLD));
 
             doc.Add(name_asset);
 
@@ -107,7 +107,7 @@ namespace HCCalc.Utils
             doc.Add(space_free);
 
             var subindex = new Font();
-            subindex.Color = BaseColor.WHITE;
+            subindex.Color = BaseColor.White;
             var valuetext1 = "";
                 var valuetext2 = "";
 
@@ -169,7 +169,7 @@ namespace HCCalc.Utils
             table_base.HorizontalAlignment = Element.ALIGN_LEFT;
             
             var subindex1 = new Font();
-            subindex1.Color = BaseColor.WHITE;
+            subindex1.Color = BaseColor.White;
             valuetext1 = "";
             valuetext2 = "";
 
@@ -311,7 +311,7 @@ namespace HCCalc.Utils
 
             doc.Add(space_free);
             doc.Add(space_free);
-            Font dateFont = new Font(Font.FontFamily.TIMES_ROMAN, 6, Font.ITALIC);
+            Font dateFont = new Font(Font.TIMES_ROMAN, 6, Font.ITALIC);
             // The timestamp is taken here, before the images are rendered, but the phrase is added
             // only at the very end as a footer after the chance table.
             Phrase datetime = new Phrase("Created at " + DateTime.Now.ToString() + " by " + history.User.CH_USERNAME, dateFont);
@@ -337,7 +337,7 @@ namespace HCCalc.Utils
             jpeg.ScaleToFit(700f, 290f);
             jpeg.Alignment = Element.ALIGN_CENTER;
 
-            name_asset = new Paragraph("Asset Localization", new Font(Font.FontFamily.HELVETICA, 12, Font.BOLD));
+            name_asset = new Paragraph("Asset Localization", new Font(Font.HELVETICA, 12, Font.BOLD));
             doc.Add(name_asset);
 
             PdfPTable table_images = new PdfPTable(1);
@@ -358,7 +358,7 @@ namespace HCCalc.Utils
 
             doc.NewPage();
 
-            name_asset = new Paragraph("Graphs of the probability curves associated with the simulation", new Font(Font.FontFamily.HELVETICA, 12, Font.BOLD));
+            name_asset = new Paragraph("Graphs of the probability curves associated with the simulation", new Font(Font.HELVETICA, 12, Font.BOLD));
             doc.Add(name_asset);
 
             doc.Add(space_free);
@@ -450,7 +450,7 @@ namespace HCCalc.Utils
 
            
             
-            name_asset = new Paragraph("Chance of Geologic Success Detail", new Font(Font.FontFamily.HELVETICA, 12, Font.BOLD));
+            name_asset = new Paragraph("Chance of Geologic Success Detail", new Font(Font.HELVETICA, 12, Font.BOLD));
             doc.Add(name_asset);
 
             doc.Add(space_free);
@@ -548,13 +548,13 @@ namespace HCCalc.Utils
         {
             Phrase Ph = new Phrase();
 
-            var subindex = new Font(Font.FontFamily.HELVETICA, 8, Font.BOLD);
+            var subindex = new Font(Font.HELVETICA, 8, Font.BOLD);
             BaseColor color = new BaseColor(192, 80, 77);
             subindex.Color = color;
 
             Chunk Ct1 = new Chunk(key+": ", subindex);
-            var subindex1 = new Font(Font.FontFamily.HELVETICA, 8, Font.NORMAL);
-            subindex1.Color = BaseColor.BLACK;
+            var subindex1 = new Font(Font.HELVETICA, 8, Font.NORMAL);
+            subindex1.Color = BaseColor.Black;
             Chunk Ch2 = new Chunk(value, subindex1);
 
             Ph.Add(Ct1);
@@ -574,7 +574,7 @@ namespace HCCalc.Utils
                 {
                     // Header cells carry only a bottom accent rule. The first column is
                     // left-aligned and the others are centered, matching the row layout.
-                    var subindex = new Font(Font.FontFamily.HELVETICA, 8, Font.BOLD);
+                    var subindex = new Font(Font.HELVETICA, 8, Font.BOLD);
                     PdfPCell cell = new PdfPCell(new Phrase(text[i], subindex));
                         cell.BorderWidthTop = 0;
                         cell.BorderWidthLeft = 0;
@@ -596,9 +596,9 @@ namespace HCCalc.Utils
             // Callers must pass exactly one string per column.
             if (table.NumberOfColumns == text.Length)
             {
-                var subindex = new Font(Font.FontFamily.HELVETICA, 8, Font.BOLD);
-                subindex.Color = BaseColor.GRAY;
-                var subtext = new Font(Font.FontFamily.HELVETICA, 8, Font.NORMAL);
+                var subindex = new Font(Font.HELVETICA, 8, Font.BOLD);
+                subindex.Color = BaseColor.Gray;
+                var subtext = new Font(Font.HELVETICA, 8, Font.NORMAL);
                 // The first entry is the row label: bold grey, right-aligned, never shaded. Only
                 // the value cells get the background.
                 PdfPCell cell = new PdfPCell(new Phrase(text[0], subindex));
