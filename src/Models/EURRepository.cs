@@ -23,7 +23,11 @@ namespace HCCalc.Models {
             {
                 try
                 {
-                    db = new EURDataModelDataContext(ConfigurationManager.ConnectionStrings["HCCalcConnectionString"].ConnectionString);
+                    // The connection comes from the provider the connection string entry names.
+                    ConnectionStringSettings setting = ConfigurationManager.ConnectionStrings["HCCalcConnectionString"];
+                    System.Data.Common.DbConnection connection = System.Data.Common.DbProviderFactories.GetFactory(setting.ProviderName).CreateConnection();
+                    connection.ConnectionString = setting.ConnectionString;
+                    db = new EURDataModelDataContext(connection);
                     int version;
                     try
                     {
