@@ -1202,10 +1202,10 @@ namespace HCCalc.Forms
 
             AssetsHistory hist = AssetsHistory.createNewAsset();
             hist.CH_NAME = "New Asset";
-            hist.NM_TYPE = (int)AssetsHistory.AssetsTypes.Assessed;
+            hist.NM_TYPE = (int)AssetsHistory.AssetsTypes.Leads;
             // 5000 matches the iteration default that getSettingsViewModel gives new assets.
             hist.NM_ITERATIONS = 5000;
-            hist.NM_ROCKVOLUME = (int)AssetsHistory.AssetsRockVolume.Recognized;
+            hist.NM_ROCKVOLUME = (int)AssetsHistory.AssetsRockVolumeTypes.AreaNetPay;
             hist.DT_MODIFICATION = DateTime.Now;
             hist.NM_MODIFICATIONUSER = AppGlobals.LoggedUser.NM_ID;
             hist.CH_DESCRIPTION = hist.CH_DESCRIPTION + "--First Version: " + hist.DT_MODIFICATION.ToString("dd MMMM yyyy  HH:mm:ss\r\n");
@@ -1246,7 +1246,7 @@ namespace HCCalc.Forms
             {
                 SaveAssetDialog save = new SaveAssetDialog();
                 SaveAssetDialogResult result = save.ShowAlert();
-                if (result == SaveAssetDialogResult.SAVE)
+                if (result == SaveAssetDialogResult.SAVE_ONLY)
                 {
                     saveCurrentAsset();
                     reloadAssetTree();
@@ -1591,7 +1591,7 @@ namespace HCCalc.Forms
         private void setStartSettingsHistory(AssetsHistory asset)
         {
             asset.NM_ITERATIONS = settingsControl.model.iterations;
-            // The literal 2 must equal AssetsRockVolume.GrossRockVolume. getSettingsViewModel
+            // The literal 2 must equal AssetsRockVolumeTypes.GRV. getSettingsViewModel
             // reads the mode back by comparing NM_ROCKVOLUME with that enum member, so any other
             // stored value loads as area and net pay mode.
             asset.NM_ROCKVOLUME = settingsControl.model.grv ? 2 : 1;
@@ -1745,7 +1745,7 @@ namespace HCCalc.Forms
                     asset.Area.Curves1.setCurveParameters(rockVolumeControl.model.p10AreaPercent,
                                                         rockVolumeControl.model.modeAreaPercent,
                                                         rockVolumeControl.model.p90AreaPercent,
-                                                        rockVolumeControl.model.typeAreaPercent);
+                                                        rockVolumeControl.model.typeAreaPercent, true);
                 }
                 asset.Area.NM_UNIDADE = (int)rockVolumeControl.model.unitArea;
                 asset.NetPays.Curves.setCurveParameters(rockVolumeControl.model.p10Netpay,
@@ -2063,7 +2063,7 @@ namespace HCCalc.Forms
                 viewModel.solution = (hist.HCYields != null ? hist.HCYields.BT_SOLUTION.Value : false);
                 viewModel.cond_solution = (hist.HCYields != null ? hist.HCYields.BT_COND_SOLUTION.Value : false);
                 viewModel.cond_gas = (hist.HCYields != null ? hist.HCYields.BT_COND_GAS.Value : false);
-                viewModel.grv = (hist.NM_ROCKVOLUME == (int)AssetsHistory.AssetsRockVolume.GrossRockVolume);
+                viewModel.grv = (hist.NM_ROCKVOLUME == (int)AssetsHistory.AssetsRockVolumeTypes.GRV);
                 viewModel.CF = 6;
             }
             return viewModel;

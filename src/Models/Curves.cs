@@ -352,7 +352,7 @@ namespace HCCalc.Models
         /// <summary>
         /// Change values and calculate again
         /// </summary>
-        public void setCurveParameters(double p10, double mode, double p90, int type, bool percent, double correlation = 0, double min = double.MinValue, double max = double.MaxValue)
+        public void setCurveParameters(double p10, double mode, double p90, int type, bool percent = false, double correlation = 0, double min = double.MinValue, double max = double.MaxValue)
         {
             // Values are rounded to 5 decimals to match the numeric(18, 5) columns. Nothing is
             // redrawn here, so initCurve() must be called afterwards. The correlation is not
