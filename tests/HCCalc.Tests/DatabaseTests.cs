@@ -24,8 +24,7 @@ namespace HCCalc.Tests
             Directory.CreateDirectory(dir);
             // "|DataDirectory|" of App.config's connection string.
             AppDomain.CurrentDomain.SetData("DataDirectory", dir);
-            string root = AppDomain.CurrentDomain.BaseDirectory;
-            while (!File.Exists(Path.Combine(root, "db", "schema.sql"))) root = Path.GetDirectoryName(root.TrimEnd('/', '\\'));
+            string root = Repo.Root();
             string schema = File.ReadAllText(Path.Combine(root, "db", "schema.sql"));
             string version1 = string.Join("\n", schema.Split('\n').Where(l => !l.StartsWith("ALTER TABLE") && !l.Contains("[version]")));
             Query(version1 + "\n" + File.ReadAllText(Path.Combine(root, "db", "seed.sql")));

@@ -29,12 +29,7 @@ namespace HCCalc.Tests
             {
                 return;
             }
-            string dir = AppDomain.CurrentDomain.BaseDirectory;
-            while (!File.Exists(Path.Combine(dir, "stubs", "MapServer", "start.sh")))
-            {
-                dir = Path.GetDirectoryName(dir.TrimEnd(Path.DirectorySeparatorChar));
-            }
-            pid = Run("bash", "\"" + Path.Combine(dir, "stubs", "MapServer", "start.sh") + "\" " + address);
+            pid = Run("bash", "\"" + Path.Combine(Repo.Root(), "stubs", "MapServer", "start.sh") + "\" " + address);
         }
 
         public void Stop()
