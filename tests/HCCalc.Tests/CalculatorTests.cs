@@ -52,6 +52,21 @@ namespace HCCalc.Tests
             Assert.Equal(10.0, b, 2);
         }
 
+        [Theory]
+        [InlineData(1)]
+        [InlineData(2)]
+        [InlineData(3)]
+        public void CurveOldDrawsSamplesWhosePercentilesAreTheGivenP10AndP90(int type)
+        {
+            // MainForm's input curves: lognormal, normal and triangular from P10 = 10, P90 = 20.
+            var curve = new CurveOld(10, 20, type, false);
+            Assert.Equal(5000, curve.Numbers.Count);
+            Assert.InRange(curve.GetP(10), 9.4, 10.6);
+            Assert.InRange(curve.GetP(90), 19.4, 20.6);
+            // The triangular mode lies midway, so its mean stays near 15 like the others'.
+            Assert.InRange(curve.cmean, 14.4, 15.4);
+        }
+
         [Fact]
         public void EncryptGivesTheBase64Sha1OfTheUtf16Text()
         {
