@@ -447,7 +447,7 @@ namespace HCCalc.Utils
 
             double P01 = simulationControl.simulation.P01;
             int index = 2;
-            // Each DataRow is expected to have at least six columns. Row index 3 onward holds
+            // Each DataRow has the item name and six values, P99 to mean. Row index 3 onward holds
             // data, in the same order as the rows of dtResultado.
             foreach (DataRow item in simulationControl.dtResultado.Rows)
             {
@@ -458,7 +458,7 @@ namespace HCCalc.Utils
                 simulation_WS.Cells["D" + index.ToString()].Value = item[3];
                 simulation_WS.Cells["E" + index.ToString()].Value = item[4];
                 simulation_WS.Cells["F" + index.ToString()].Value = item[5];
-                simulation_WS.Cells["G" + index.ToString()].Value = item[5];
+                simulation_WS.Cells["G" + index.ToString()].Value = item[6];
 
             }
             #endregion
