@@ -1659,6 +1659,7 @@ namespace HCCalc.Models
                             ChanceStructureItems citem = new ChanceStructureItems();
                             citem.NM_ITEM_ID = item.id;
                             citem.ITEM_NAME = item.name;
+                            citem.VALUE = item.value;
                             citem.COMPONENT_ID = item.conponentId;
                             com.ChanceStructureItems.Add(citem);
                         }
@@ -1725,11 +1726,12 @@ namespace HCCalc.Models
                                             if (iView.id == -1)
                                             {
                                                 // A screen item with id -1 is new to an existing
-                                                // component. It is added with its name and component
-                                                // id, and VALUE is left unset.
+                                                // component. It is added with its name, value and
+                                                // component id.
                                                 ChanceStructureItems citem = new ChanceStructureItems();
                                                 citem.NM_ITEM_ID = iView.id;
                                                 citem.ITEM_NAME = iView.name;
+                                                citem.VALUE = iView.value;
                                                 citem.COMPONENT_ID = iView.conponentId;
                                                 this.ChanceStructureComponents[i].ChanceStructureItems.Add(citem);
 

@@ -165,9 +165,8 @@ namespace HCCalc.Forms.Controls
 
                 switch (component.type_param)
                 {
-                    // The case label contains a tab character, so type_param must match it
-                    // exactly. An unknown type_param or prob_param leaves column 1 empty.
-                    case "Equivalent\t":
+                    // An unknown type_param or prob_param leaves column 1 empty.
+                    case "Equivalent":
                         if (simulationControl.simulationViewModel != null)
                         {
                             switch (component.prob_param)
@@ -330,7 +329,7 @@ namespace HCCalc.Forms.Controls
                 row.Cells[0].ReadOnly = true;
                 switch (component.type_param)
                 {
-                    case "Equivalent\t":
+                    case "Equivalent":
                         if (simulationControl.simulationViewModel != null)
                         {
                             switch (component.prob_param)
