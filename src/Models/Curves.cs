@@ -639,8 +639,9 @@ namespace HCCalc.Models
 
                         // With the mode at the mean the general formula would divide by zero. alfa
                         // is then d1 / 2 + 1 = 3. The bounds are symmetric about the mode in that
-                        // case, so beta also comes out as 3.
-                        if (Mean == mode)
+                        // case, so beta also comes out as 3. Rounding in the percent scaling can
+                        // leave the two a hair apart, so they are compared with a tolerance.
+                        if (Math.Abs(Mean - mode) < 1e-9 * Math.Abs(d2))
                         {
                             alfa = d1 / 2 + 1;
                         }

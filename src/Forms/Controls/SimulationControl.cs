@@ -1730,20 +1730,20 @@ namespace HCCalc.Forms.Controls
             {
                 if (this.hcYieldControl.model.p90CondensateSolutionGas <= 0)
                 {
-                    msg = msg + "HC Yield -> Condensate Solution Gas -> Condensate Solution Gas " + getStringValueByType(this.hcYieldControl.model.typeCondensateGas, 1) + " value is invalid\n";
+                    msg = msg + "HC Yield -> Condensate Solution Gas -> Condensate Solution Gas " + getStringValueByType(this.hcYieldControl.model.typeCondensateSolutionGas, 1) + " value is invalid\n";
                 }
-                if (this.hcYieldControl.model.typeCondensateGas > 2 && this.hcYieldControl.model.ModeCondensateSolutionGas <= 0 && this.hcYieldControl.model.p90CondensateSolutionGas > this.hcYieldControl.model.ModeCondensateSolutionGas ||
+                if (this.hcYieldControl.model.typeCondensateSolutionGas > 2 && this.hcYieldControl.model.ModeCondensateSolutionGas <= 0 && this.hcYieldControl.model.p90CondensateSolutionGas > this.hcYieldControl.model.ModeCondensateSolutionGas ||
                     this.hcYieldControl.model.ModeCondensateSolutionGas > this.hcYieldControl.model.p10CondensateSolutionGas)
                 {
-                    msg = msg + "HC Yield -> Condensate Solution Gas -> Condensate Solution Gas " + getStringValueByType(this.hcYieldControl.model.typeCondensateGas, 3) + " value is invalid\n";
+                    msg = msg + "HC Yield -> Condensate Solution Gas -> Condensate Solution Gas " + getStringValueByType(this.hcYieldControl.model.typeCondensateSolutionGas, 3) + " value is invalid\n";
                 }
                 if (this.hcYieldControl.model.p10CondensateSolutionGas <= 0)
                 {
-                    msg = msg + "HC Yield -> Condensate Solution Gas -> Condensate Solution Gas " + getStringValueByType(this.hcYieldControl.model.typeCondensateGas, 2) + " value is invalid\n";
+                    msg = msg + "HC Yield -> Condensate Solution Gas -> Condensate Solution Gas " + getStringValueByType(this.hcYieldControl.model.typeCondensateSolutionGas, 2) + " value is invalid\n";
                 }
                 if (this.hcYieldControl.model.p10CondensateSolutionGas < this.hcYieldControl.model.p90CondensateSolutionGas)
                 {
-                    msg = msg + "HC Yield -> Condensate Solution Gas -> Condensate Solution Gas " + getStringValueByType(this.hcYieldControl.model.typeCondensateGas, 2) + " should be greather than " + getStringValueByType(this.hcYieldControl.model.typeCondensateGas, 1) + "\n";
+                    msg = msg + "HC Yield -> Condensate Solution Gas -> Condensate Solution Gas " + getStringValueByType(this.hcYieldControl.model.typeCondensateSolutionGas, 2) + " should be greather than " + getStringValueByType(this.hcYieldControl.model.typeCondensateSolutionGas, 1) + "\n";
                 }
             }
 
