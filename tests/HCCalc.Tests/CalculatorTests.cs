@@ -68,6 +68,15 @@ namespace HCCalc.Tests
         }
 
         [Fact]
+        public void BetaPercentCurveWithTheModeMidwayIsDrawn()
+        {
+            // 10 / 20 / 30 %: the weighted mean equals the mode only up to rounding.
+            var curve = new Curves(30, 20, 10, 4, true, false);
+            Assert.Equal(5000, curve.Numbers.Count);
+            Assert.InRange(curve.cmean, 19, 21);
+        }
+
+        [Fact]
         public void EncryptGivesTheBase64Sha1OfTheUtf16Text()
         {
             Assert.Equal("fIdUH9Pz71AW4S1BGQDIemBGqOg=", Encrypt.EncryptText("admin"));
