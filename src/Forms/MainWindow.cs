@@ -618,11 +618,10 @@ namespace HCCalc.Forms
             if (filterCount == 1)
             {
                 // A single term with '=' sets one AssetFilter property. The name is the last
-                // whitespace-separated word left of '=', title-cased and matched case-sensitively
-                // by reflection; unknown names are ignored. Example: "name=Alpha" sets Name to
-                // "Alpha". With a space before '=' ("name = Alpha") the last word is empty and
-                // nothing is set. An all-caps "NAME=Alpha" stays "NAME", because ToTitleCase
-                // leaves all-uppercase words as they are.
+                // whitespace-separated word left of '=', title-cased and matched by reflection
+                // ignoring case, so "waterdepth" finds WaterDepth; unknown names are ignored.
+                // Example: "name=Alpha" sets Name to "Alpha". With a space before '='
+                // ("name = Alpha") the last word is empty and nothing is set.
                 string[] value = filtersText[0].Split('=');
                 if (value.Count() > 1)
                 {
@@ -636,7 +635,7 @@ namespace HCCalc.Forms
                     PropertyInfo prop;
 
 
-                    prop = AppGlobals.AssetFilter.GetType().GetProperty(name);
+                    prop = AppGlobals.AssetFilter.GetType().GetProperty(name, BindingFlags.IgnoreCase | BindingFlags.Public | BindingFlags.Instance);
                     if (prop != null)
                     {
                         // SetValue passes a string, so the matched property must be of type
@@ -668,7 +667,7 @@ namespace HCCalc.Forms
 
                     name = CultureInfo.CurrentCulture.TextInfo.ToTitleCase(name);
 
-                    PropertyInfo p = AppGlobals.AssetFilter.GetType().GetProperty(name);
+                    PropertyInfo p = AppGlobals.AssetFilter.GetType().GetProperty(name, BindingFlags.IgnoreCase | BindingFlags.Public | BindingFlags.Instance);
                     if (p != null)
                     {
                         p.SetValue(AppGlobals.AssetFilter, fieldValue, null);
