@@ -23,6 +23,13 @@ namespace HCCalc.Tests
         private string pid;
         private readonly Uri address = new ServiceClient().Endpoint.Address.Uri;
 
+        public MapServerFixture()
+        {
+            // No kept-alive connection outlives a server that a test class stopped: a later server
+            // on the same address would get requests over its dead socket and time out.
+            System.Net.ServicePointManager.FindServicePoint(address).ConnectionLeaseTimeout = 0;
+        }
+
         public void Start()
         {
             if (pid != null)
