@@ -1242,11 +1242,12 @@ namespace HCCalc.Models
 
 
 
-                // Entered P10/P90 values, simulated percentiles, flags and units are carried over,
-                // so ListaCurvasSimulacaoEntrada shows the same rows for the copy.
+                // The simulated results, entered P10/P90 values, flags and units are carried over
+                // (set copies them all), so the copy's report and export show the same curves.
                 if (history.SimulationCurves != null)
                 {
                     SimulationCurves sc = new SimulationCurves();
+                    sc.set(history.SimulationCurves);
                     sc.id = history.SimulationCurves.id;
                     
                     sc.grv = history.SimulationCurves.grv;
