@@ -3069,14 +3069,15 @@ namespace HCCalc.Forms
 
             if (filename != "")
             {
+                // plotSimulation1 is the report's reserve chart, the one PDFwrite always prints.
                 PDFUtil.PDFwrite (filename,
                                   hist,
                                   this.chanceControl,
                                   this.reportControl.elementHost,
-                                  this.reportControl.plotSimulation1,
+                                  this.reportControl.plotSimulation4,
                                   this.reportControl.plotSimulation2,
                                   this.reportControl.plotSimulation3,
-                                  this.reportControl.plotSimulation4
+                                  this.reportControl.plotSimulation1
                                  );
             }
         }
