@@ -355,20 +355,15 @@ namespace HCCalc.Forms
 
         private void seurb_Click(object sender, EventArgs e)
         {
-            // calculateAll fills both result curves, so they are computed only when missing.
-            if (eurCurve == null)
-            {
-                calculateAll();
-            }
+            // Computed from the inputs as they are now: a regenerated input does not always
+            // drop the result curves of the earlier inputs.
+            calculateAll();
             ShowCurve(eurCurve, "EUR");
         }
 
         private void soryb_Click(object sender, EventArgs e)
         {
-            if (oilRecYieldCurve == null)
-            {
-                calculateAll();
-            }
+            calculateAll();
             ShowCurve(oilRecYieldCurve, "Oil Rec Yield");
         }
 

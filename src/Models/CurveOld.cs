@@ -144,8 +144,8 @@ namespace HCCalc.Models
                     LognormalDistribution lognormal = new LognormalDistribution();
                     double mu, sigma;
                     GetParametersForLogormal(out mu, out sigma);
-                    mu = Percent ? mu / 100 : mu;
-                    sigma = Percent ? sigma / 100 : sigma;
+                    // A fraction is the percent over 100: its log is ln 100 less, with the same spread.
+                    mu = Percent ? mu - Math.Log(100) : mu;
                     lognormal.Mu = mu;
                     lognormal.Sigma = sigma;
                     distribution = lognormal;

@@ -190,6 +190,8 @@ namespace HCCalc.Forms.Controls
             this.curvesSimulationGas = null;
             this.curvesSimulationSolutionGas = null;
             this.curvesSimulationTotalCondensate = null;
+            // The results MainWindow stores on save: another asset's run is not this one's.
+            this.simulation = null;
 
             this.simulationViewModel = simulationModel;
         }
