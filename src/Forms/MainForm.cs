@@ -81,8 +81,12 @@ namespace HCCalc.Forms
             // show curves.
             initialLoad = true;
         }
+        /// <summary>
+        /// File > New Asset: a fresh calculator window for another asset.
+        /// </summary>
         private void ShowNewAssetWindow(object sender, EventArgs e)
         {
+            new MainForm().Show();
         }
 
         #region GenerateC1

@@ -1092,10 +1092,12 @@ namespace HCCalc.Forms
 
         private void PromoteMenuItem_Click(Object sender, EventArgs e)
         {
+            PromoteStripButton_Click(sender, e);
         }
 
         private void ApproveMenuItem_Click(Object sender, EventArgs e)
         {
+            ApproveStripButton_Click(sender, e);
         }
 
         /// <summary>
@@ -3555,6 +3557,7 @@ namespace HCCalc.Forms
             this.saveAssetMenuItem.Name = "saveAssetMenuItem";
             this.saveAssetMenuItem.Size = new System.Drawing.Size(190, 22);
             this.saveAssetMenuItem.Text = "Save";
+            this.saveAssetMenuItem.Click += new System.EventHandler(this.saveAssetMenuItem_Click);
             // 
             // newVersionMenuItemSeparator
             // 

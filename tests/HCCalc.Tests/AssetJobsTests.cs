@@ -119,18 +119,18 @@ namespace HCCalc.Tests
                 Assert.Equal(1000.0, db.Query("SELECT c.[NM_P90] FROM [Curves] c JOIN [Area] a ON a.[NM_CURVE_ID] = c.[NM_ID] JOIN [AssetsHistory] h ON a.[NM_HIST_ID] = h.[NM_ID] WHERE h.[CH_NAME] = 'Save Job'"));
                 Assert.True(Convert.ToDouble(db.Query("SELECT s.[NM_P50] FROM [SimulationCurves] s JOIN [AssetsHistory] h ON s.[NM_HIST_ID] = h.[NM_ID] WHERE h.[CH_NAME] = 'Save Job'")) > 0);
 
-                Field(window, "EdCH_BASIN").Text = "Santos";
+                Field(window, "EdCH_BASIN").Text = "Camamu";
                 On<SaveAssetDialog>(d => d.buttonSave.PerformClick());
                 Click(window, "saveAssetStripButton");
-                Assert.Equal("Santos", db.Query(basin));
+                Assert.Equal("Camamu", db.Query(basin));
                 Assert.Equal(1L, Count("SELECT COUNT(*) FROM [AssetsHistory] WHERE [CH_NAME] = 'Save Job'"));
                 Assert.False(SimulationTests.Find<Button>(window, "discardButton").Enabled);
 
                 Field(window, "EdCH_BASIN").Text = "Campos";
                 On<SaveAssetDialog>(d => d.buttonDiscard.PerformClick());
                 Click(window, "saveAssetStripButton");
-                Assert.Equal("Santos", Field(window, "EdCH_BASIN").Text);
-                Assert.Equal("Santos", db.Query(basin));
+                Assert.Equal("Camamu", Field(window, "EdCH_BASIN").Text);
+                Assert.Equal("Camamu", db.Query(basin));
             }
         }
 
@@ -201,6 +201,23 @@ namespace HCCalc.Tests
                 Assert.False(Field(window, "EdCH_BASIN").Enabled);
                 Assert.False(SimulationTests.Find<ToolStrip>(window, "mainTool").Items["saveAssetStripButton"].Enabled);
                 Assert.False(SimulationTests.Find<Button>(window, "buttonRestoreData").Enabled);
+            }
+        }
+
+        [Fact]
+        public void AssetsMenuSavesAndApprovesAsTheToolbarDoes()
+        {
+            using (MainWindow window = SavedAsset("Menu Job"))
+            {
+                var assets = (ToolStripMenuItem)SimulationTests.Find<MenuStrip>(window, "mainMenu").Items[0];
+                Field(window, "EdCH_BASIN").Text = "Parnaiba";
+                On<SaveAssetDialog>(d => d.buttonSave.PerformClick());
+                assets.DropDownItems["saveAssetMenuItem"].PerformClick();
+                Assert.Equal("Parnaiba", db.Query("SELECT [CH_BASIN] FROM [AssetsHistory] WHERE [CH_NAME] = 'Menu Job'"));
+
+                Answer("Yes");
+                assets.DropDownItems["ApproveMenuItem"].PerformClick();
+                Assert.Equal(3L, Count("SELECT a.[NM_STATUS] FROM [Assets] a JOIN [AssetsHistory] h ON h.[NM_ID_ASSET] = a.[NM_ID] WHERE h.[CH_NAME] = 'Menu Job'"));
             }
         }
 

@@ -52,6 +52,20 @@ namespace HCCalc.Tests
         }
 
         [Fact]
+        public void FileNewAssetOpensAFreshCalculator()
+        {
+            using (var form = new MainForm())
+            {
+                form.Show();
+                int open = Application.OpenForms.Count;
+                form.Menu.MenuItems[0].MenuItems[0].PerformClick();
+                Form fresh = Application.OpenForms[open];
+                Assert.IsType<MainForm>(fresh);
+                fresh.Close();
+            }
+        }
+
+        [Fact]
         public void EurAndOilYieldFollowTheVolumetricFormulaForEveryType()
         {
             using (var form = new MainForm())
