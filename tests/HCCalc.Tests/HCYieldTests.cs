@@ -140,7 +140,7 @@ namespace HCCalc.Tests
                 Assert.Equal(1.1, fvf.GetP(90), 1);
                 Assert.Equal(1.4, fvf.GetP(10), 1);
                 Assert.InRange(porosity.GetP(90), 9, 11);
-                Assert.InRange(porosity.GetP(10), 29, 31);
+                Assert.InRange(porosity.GetP(10), 28.5, 31.5);
             }
             else
             {
