@@ -10,32 +10,47 @@ namespace HCCalc.MapWcfService
         public ServiceClient() {
         }
         
+        /// <summary>
+        /// Makes the call with no SynchronizationContext: under Mono a synchronous call made on a
+        /// WinForms thread can wait for a reply posted to that busy thread and time out.
+        /// </summary>
+        private static T WithoutContext<T>(System.Func<T> call) {
+            System.Threading.SynchronizationContext context = System.Threading.SynchronizationContext.Current;
+            System.Threading.SynchronizationContext.SetSynchronizationContext(null);
+            try {
+                return call();
+            }
+            finally {
+                System.Threading.SynchronizationContext.SetSynchronizationContext(context);
+            }
+        }
+        
         public HCCalc.MapWcfService.Poco[] listaPocos() {
-            return base.Channel.listaPocos();
+            return WithoutContext(() => base.Channel.listaPocos());
         }
         
         public HCCalc.MapWcfService.PocosInfo[] ListaPocosInfo() {
-            return base.Channel.ListaPocosInfo();
+            return WithoutContext(() => base.Channel.ListaPocosInfo());
         }
         
         public string getPocoInfoByID(int[] featureid) {
-            return base.Channel.getPocoInfoByID(featureid);
+            return WithoutContext(() => base.Channel.getPocoInfoByID(featureid));
         }
         
         public HCCalc.MapWcfService.Producao[] getPocoProducao(string tablename) {
-            return base.Channel.getPocoProducao(tablename);
+            return WithoutContext(() => base.Channel.getPocoProducao(tablename));
         }
         
         public HCCalc.MapWcfService.Rodada[] getRodadaInfo() {
-            return base.Channel.getRodadaInfo();
+            return WithoutContext(() => base.Channel.getRodadaInfo());
         }
         
         public HCCalc.MapWcfService.Bloco[] listaBlocos() {
-            return base.Channel.listaBlocos();
+            return WithoutContext(() => base.Channel.listaBlocos());
         }
         
         public HCCalc.MapWcfService.Campo[] listaCampos() {
-            return base.Channel.listaCampos();
+            return WithoutContext(() => base.Channel.listaCampos());
         }
     }
 }

@@ -79,7 +79,8 @@ namespace HCCalc.Tests
         public void TheSimilarWellComesFromTheMapServiceAndScalesByTheNumberOfWells()
         {
             server.Start();
-            // As the MainWindow constructor sets it.
+            // As the MainWindow constructor sets them.
+            AppGlobals.ShapeRender = AppGlobals.ShapeRender ?? new ShapeFileRender();
             AppGlobals.ServicoMapas = AppGlobals.ServicoMapas ?? new ServicoDeMapas();
             var model = new ProductionCurveViewModel { StartYear = 2020, YearTM = 2024, EndYear = 2033, PM_P50 = 7 };
             ProductionCurveControl control = Show(model, new SimulationViewModel(), new SimulationControl());
