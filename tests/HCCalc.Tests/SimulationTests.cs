@@ -97,6 +97,7 @@ namespace HCCalc.Tests
                 Assert.Equal("Rock Volumn -> Netpay P90 value is invalid\n", Text(control, "labelMessageSimulation"));
                 Assert.Equal("0.00", Text(control, "labelP50Simulation"));
                 Assert.Equal("0.00", Text(control, "labelReservP50"));
+                Assert.Equal("0.00", Text(control, "labelMeanSimulationInPlace"));
                 Assert.True(Find<Button>(control, "buttonSimulate").Enabled);
             }
         }

@@ -212,12 +212,21 @@ namespace HCCalc.Forms.Controls
             labelP50SimulationInPlace.Text = "0.00";
             labelP10SimulationInPlace.Text = "0.00";
             labelP01SimulationInPlace.Text = "0.00";
+            labelMeanSimulationInPlace.Text = "0.00";
 
             labelP99SimulationGasInPlace.Text = "0.00";
             labelP90SimulationGasInPlace.Text = "0.00";
             labelP50SimulationGasInPlace.Text = "0.00";
             labelP10SimulationGasInPlace.Text = "0.00";
             labelP01SimulationGasInPlace.Text = "0.00";
+            labelMeanSimulationGasInPlace.Text = "0.00";
+
+            labelEquivSolutionP01.Text = "0.00";
+            labelEquivSolutionP10.Text = "0.00";
+            labelEquivSolutionP50.Text = "0.00";
+            labelEquivSolutionP90.Text = "0.00";
+            labelEquivSolutionP99.Text = "0.00";
+            labelEquivSolutionMean.Text = "0.00";
 
             labelEquivP01.Text = "0.00";
             labelEquivP10.Text = "0.00";
