@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using HCCalc.Models;
@@ -39,8 +40,10 @@ namespace HCCalc.Forms
         private void loadLists()
         {
             usersList.DataSource = repository.GetAllUsers().ToList();
-            comboBoxRole.DataSource = repository.GetAllRoles().ToList();
-            rolesList.DataSource = repository.GetAllRoles().ToList();
+            List<Role> roles = repository.GetAllRoles().ToList();
+            comboBoxRole.DataSource = roles;
+            // A list of its own, so the two selections do not follow each other.
+            rolesList.DataSource = new List<Role>(roles);
         }
 
         /// <summary>

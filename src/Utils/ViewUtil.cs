@@ -15,8 +15,8 @@ namespace HCCalc.Utils
         /// Acres in one square kilometre and feet in one metre, as MainForm.calculateEURSample uses
         /// them.
         /// </summary>
-        public const double ACRES_PER_KM2 = 247.105381;
-        public const double FEET_PER_METER = 3.2808399;
+        private const double ACRES_PER_KM2 = 247.105381;
+        private const double FEET_PER_METER = 3.2808399;
 
         /// <summary>
         /// Distribution name to the type code of Curves: 1 lognormal, 2 normal, 3 triangular,

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using HCCalc.MapWcfService;
 using HCCalc.Models;
 using HCCalc.Models.ViewModel;
 using HCCalc.Utils;
@@ -317,14 +316,14 @@ namespace HCCalc.Forms.Controls
                     int feature = AppGlobals.ServicoMapas.GetPocoFeature(name);
                     if (feature >= 0)
                     {
-                        Control chart = AppGlobals.ServicoMapas.GetPraductionCurveImage(feature);
+                        var chart = AppGlobals.ServicoMapas.GetPraductionCurveImage(feature);
                         if (chart != null)
                         {
                             chart.Dock = DockStyle.Fill;
                             wellBoxes[f].Controls.Add(chart);
+                            // The chart's "serie" holds the well's oil rates.
+                            highest = chart.Series["serie"].Points.Max(p => p.YValues[0]);
                         }
-                        Producao[] production = AppGlobals.ServicoMapas.getPocoProducao(name.Trim().Replace("-", "").Replace(" ", "").Replace("_", "").ToLower());
-                        highest = production == null || production.Length == 0 ? 0 : production.Max(p => p.DB_OLEO);
                     }
                 }
                 catch (Exception ex)
