@@ -10,7 +10,6 @@ namespace Catfood.Shapefile
     /// </summary>
     public enum ShapeType
     {
-        Null = 0,
         Point = 1,
         PolyLine = 3,
         Polygon = 5,

@@ -10,8 +10,7 @@ namespace System.Windows
     public enum Visibility
     {
         Visible,
-        Hidden,
-        Collapsed
+        Hidden
     }
 
     public class RoutedEventArgs : EventArgs
@@ -150,10 +149,6 @@ namespace System.Windows.Media
 
     public sealed class SolidColorBrush : Brush
     {
-        public SolidColorBrush()
-        {
-        }
-
         public SolidColorBrush(Color color)
         {
             Color = color;

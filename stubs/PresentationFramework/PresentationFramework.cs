@@ -101,17 +101,11 @@ namespace System.Windows
 
     public enum MessageBoxButton
     {
-        OK = 0,
-        OKCancel = 1,
-        YesNoCancel = 3,
         YesNo = 4
     }
 
     public enum MessageBoxResult
     {
-        None = 0,
-        OK = 1,
-        Cancel = 2,
         Yes = 6,
         No = 7
     }
@@ -159,7 +153,7 @@ namespace System.Windows.Controls
             }
             if (element.parent != null)
             {
-                throw new InvalidOperationException("Specified element is already the logical child of another element. Disconnect it first.");
+                throw new InvalidOperationException("The element already has a parent; remove it from there first.");
             }
             element.parent = owner;
             items.Add(element);
@@ -238,10 +232,6 @@ namespace System.Windows.Controls
 
     public class ControlTemplate
     {
-        public ControlTemplate()
-        {
-        }
-
         public ControlTemplate(Type targetType)
         {
             TargetType = targetType;

@@ -74,10 +74,9 @@ namespace System.Windows.Forms.DataVisualization.Charting
             Invalidate();
         }
 
-        /// <summary>Writes the chart, drawn at the control's size, to the stream.</summary>
+        /// <summary>Writes the chart, drawn at the control's size, to the stream as PNG.</summary>
         public void SaveImage(Stream imageStream, ChartImageFormat format)
         {
-            ImageFormat[] formats = { ImageFormat.Jpeg, ImageFormat.Png, ImageFormat.Bmp, ImageFormat.Tiff, ImageFormat.Gif };
             using (Bitmap bmp = new Bitmap(Width, Height))
             {
                 using (Graphics g = Graphics.FromImage(bmp))
@@ -85,7 +84,7 @@ namespace System.Windows.Forms.DataVisualization.Charting
                     g.Clear(BackColor);
                     BuildPane(g, new Rectangle(0, 0, Width, Height)).Draw(g);
                 }
-                bmp.Save(imageStream, formats[(int)format]);
+                bmp.Save(imageStream, ImageFormat.Png);
             }
         }
 
@@ -123,7 +122,7 @@ namespace System.Windows.Forms.DataVisualization.Charting
                 PointPairList list = new PointPairList();
                 foreach (DataPoint p in s.Points)
                 {
-                    list.Add(p.XValue, p.YValues.Length > 0 ? p.YValues[0] : PointPair.Missing);
+                    list.Add(p.XValue, p.YValues[0]);
                 }
                 if (s.ChartType == SeriesChartType.Column)
                 {
@@ -133,13 +132,11 @@ namespace System.Windows.Forms.DataVisualization.Charting
                 }
                 else
                 {
-                    LineItem line = pane.AddCurve(s.Name, list, color, s.ChartType == SeriesChartType.Point ? SymbolType.Circle : SymbolType.None);
-                    line.Line.IsVisible = s.ChartType != SeriesChartType.Point;
+                    LineItem line = pane.AddCurve(s.Name, list, color, SymbolType.None);
                     line.Line.IsSmooth = s.ChartType == SeriesChartType.Spline;
                     line.Line.SmoothTension = 0.5f;
                     line.Line.Width = s.BorderWidth;
                     line.Line.IsAntiAlias = true;
-                    line.Symbol.Fill = new Fill(color);
                 }
             }
             // Points with an AxisLabel name the X axis at their X value instead of the number.

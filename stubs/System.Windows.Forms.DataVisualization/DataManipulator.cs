@@ -16,20 +16,17 @@ namespace System.Windows.Forms.DataVisualization.Charting
     public class DataManipulator
     {
         /// <summary>Forecasting with parameters "type,period,approxError,forecastError": type is a
-        /// polynomial degree or Linear. The output gets the fitted value at each input X, then
-        /// period more points past the last X at the mean X step. A degree of at least the point
-        /// count falls to count - 1, the curve through every point. Error bands are not made.</summary>
+        /// polynomial degree, the only type HCCalc asks for. The output gets the fitted value at
+        /// each input X, then period more points past the last X at the mean X step. A degree of at
+        /// least the point count falls to count - 1, the curve through every point. Error bands are
+        /// not made.</summary>
         public void FinancialFormula(FinancialFormula formulaName, string parameters, Series inputSeries, Series outputSeries)
         {
             string[] p = (parameters ?? "").Split(',').Select(x => x.Trim()).ToArray();
             int degree;
             if (!int.TryParse(p[0], NumberStyles.Integer, CultureInfo.InvariantCulture, out degree))
             {
-                if (!p[0].Equals("Linear", StringComparison.OrdinalIgnoreCase))
-                {
-                    throw new NotSupportedException("Regression type " + p[0] + " is not supported; use Linear or a polynomial degree.");
-                }
-                degree = 1;
+                throw new NotSupportedException("Regression type " + p[0] + " is not supported; use a polynomial degree.");
             }
             int period = p.Length > 1 && p[1].Length > 0 ? int.Parse(p[1], CultureInfo.InvariantCulture) : 0;
             if (p.Skip(2).Any(x => x.Equals("true", StringComparison.OrdinalIgnoreCase)))

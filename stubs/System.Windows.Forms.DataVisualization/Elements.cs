@@ -17,35 +17,20 @@ namespace System.Windows.Forms.DataVisualization.Charting
     {
         internal Chart Chart { get; set; }
 
-        /// <summary>The element with that name; ArgumentException when there is none.</summary>
+        /// <summary>The first element with that name; ArgumentException when there is none.</summary>
         public T this[string name]
         {
             get
             {
-                T item = FindByName(name);
-                if (item == null)
+                foreach (T item in this)
                 {
-                    throw new ArgumentException(string.Format("A chart element with the name '{0}' could not be found in the '{1}'.", name, GetType().Name));
+                    if (item.Name == name)
+                    {
+                        return item;
+                    }
                 }
-                return item;
+                throw new ArgumentException("No element named '" + name + "' in this " + GetType().Name + ".");
             }
-        }
-
-        public T FindByName(string name)
-        {
-            foreach (T item in this)
-            {
-                if (item.Name == name)
-                {
-                    return item;
-                }
-            }
-            return null;
-        }
-
-        public int IndexOf(string name)
-        {
-            return IndexOf(FindByName(name));
         }
 
         /// <summary>Adds a new element with that name and returns it.</summary>
@@ -80,7 +65,7 @@ namespace System.Windows.Forms.DataVisualization.Charting
             Changed();
         }
 
-        internal virtual void Changed()
+        internal void Changed()
         {
             if (Chart != null)
             {
@@ -115,15 +100,6 @@ namespace System.Windows.Forms.DataVisualization.Charting
     {
         private readonly Axis axisX = new Axis();
         private readonly Axis axisY = new Axis();
-
-        public ChartArea()
-        {
-        }
-
-        public ChartArea(string name)
-        {
-            Name = name;
-        }
 
         public Axis AxisX
         {
@@ -161,19 +137,13 @@ namespace System.Windows.Forms.DataVisualization.Charting
     [Flags]
     public enum LabelAutoFitStyles
     {
-        None = 0,
-        IncreaseFont = 1,
-        DecreaseFont = 2,
         StaggeredLabels = 4,
-        LabelsAngleStep30 = 8,
-        LabelsAngleStep45 = 16,
         LabelsAngleStep90 = 32,
         WordWrap = 64
     }
 
     public enum SeriesChartType
     {
-        Point = 0,
         Line = 3,
         Spline = 4,
         Column = 10
@@ -188,11 +158,6 @@ namespace System.Windows.Forms.DataVisualization.Charting
         {
             ChartType = SeriesChartType.Column;
             BorderWidth = 1;
-        }
-
-        public Series(string name) : this()
-        {
-            Name = name;
         }
 
         /// <summary>The area's name; the Chart draws every series in its first area.</summary>
@@ -261,11 +226,6 @@ namespace System.Windows.Forms.DataVisualization.Charting
     /// <summary>A point: an X value, its Y values and an optional text for the X axis.</summary>
     public class DataPoint
     {
-        public DataPoint()
-        {
-            YValues = new double[1];
-        }
-
         public DataPoint(double xValue, double yValue)
         {
             XValue = xValue;
@@ -281,14 +241,6 @@ namespace System.Windows.Forms.DataVisualization.Charting
 
     public class Legend : ChartNamedElement
     {
-        public Legend()
-        {
-        }
-
-        public Legend(string name)
-        {
-            Name = name;
-        }
     }
 
     /// <summary>A line of text above the plot.</summary>
@@ -299,20 +251,12 @@ namespace System.Windows.Forms.DataVisualization.Charting
             Text = "";
         }
 
-        public Title(string text)
-        {
-            Text = text;
-        }
-
         public string Text { get; set; }
     }
 
+    /// <summary>Only PNG here.</summary>
     public enum ChartImageFormat
     {
-        Jpeg = 0,
-        Png = 1,
-        Bmp = 2,
-        Tiff = 3,
-        Gif = 4
+        Png = 1
     }
 }

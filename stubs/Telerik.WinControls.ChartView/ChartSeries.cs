@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Drawing;
 using System.Linq;
-using System.Text;
 using Telerik.Charting;
 
 namespace Telerik.WinControls.UI
@@ -46,11 +45,6 @@ namespace Telerik.WinControls.UI
         }
 
         internal RadChartView Owner { get; set; }
-
-        internal virtual bool DrawsLine
-        {
-            get { return true; }
-        }
 
         internal void Changed()
         {
@@ -107,37 +101,8 @@ namespace Telerik.WinControls.UI
         public CartesianAxis VerticalAxis { get; set; }
     }
 
-    /// <summary>Markers at (x, y) points, no line.</summary>
-    public class ScatterSeries : CartesianSeries
-    {
-        public ScatterSeries()
-        {
-            PointSize = new SizeF(8, 8);
-        }
-
-        internal override bool DrawsLine
-        {
-            get { return false; }
-        }
-    }
-
     /// <summary>A line through (x, y) points in the order they were added.</summary>
-    public class ScatterLineSeries : ScatterSeries
-    {
-        public ScatterLineSeries()
-        {
-            PointSize = SizeF.Empty;
-        }
-
-        internal override bool DrawsLine
-        {
-            get { return true; }
-        }
-    }
-
-    /// <summary>A line through categorical points; numeric categories are placed at their value,
-    /// others one step apart.</summary>
-    public class LineSeries : CartesianSeries
+    public class ScatterLineSeries : CartesianSeries
     {
     }
 
@@ -242,22 +207,11 @@ namespace Telerik.WinControls.UI
     /// cursor's X in a box whose text comes from GetTrackballText.</summary>
     public class ChartTrackballController : ChartViewController
     {
-        /// <summary>Markup for the box: &lt;html&gt;, &lt;color=A,R,G,B&gt; and &lt;br/&gt;.</summary>
+        /// <summary>Markup for the box: &lt;color=A,R,G,B&gt; and &lt;br/&gt;; by default one
+        /// "series: label" line per point.</summary>
         protected virtual string GetTrackballText(List<DataPointInfo> points)
         {
-            StringBuilder sb = new StringBuilder("<html>");
-            for (int i = 0; i < points.Count; i++)
-            {
-                Color c = GetColorForDataPoint(points[i].Series, points[i].DataPoint);
-                ScatterDataPoint sp = points[i].DataPoint as ScatterDataPoint;
-                string value = sp != null ? string.Format("{0:0.##}; {1:0.##}", sp.XValue, sp.YValue) : string.Format("{0}", points[i].DataPoint.Label);
-                sb.AppendFormat("<color={0},{1},{2},{3}>{4}: {5}", c.A, c.R, c.G, c.B, points[i].Series.LegendTitle ?? points[i].Series.Name, value);
-                if (i < points.Count - 1)
-                {
-                    sb.Append("<br/>");
-                }
-            }
-            return sb.Append("</html>").ToString();
+            return string.Join("<br/>", points.Select(p => p.Series.Name + ": " + p.DataPoint.Label));
         }
 
         /// <summary>The colour the series is drawn in.</summary>

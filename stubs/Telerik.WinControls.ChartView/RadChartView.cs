@@ -18,7 +18,7 @@ using DataPoint = Telerik.Charting.DataPoint;
 
 namespace Telerik.WinControls.UI
 {
-    /// <summary>A cartesian chart of line and scatter series.</summary>
+    /// <summary>A cartesian chart of scatter line series.</summary>
     public class RadChartView : Control, ISupportInitialize
     {
         private static readonly Color[] Palette =
@@ -82,27 +82,6 @@ namespace Telerik.WinControls.UI
             set { showLegend = value; Changed(); }
         }
 
-        /// <summary>True while a trackball controller is registered; setting it adds a plain one
-        /// or removes them all.</summary>
-        public bool ShowTrackBall
-        {
-            get { return controllers.OfType<ChartTrackballController>().Any(); }
-            set
-            {
-                if (value && !ShowTrackBall)
-                {
-                    controllers.Add(new ChartTrackballController());
-                }
-                if (!value)
-                {
-                    foreach (ChartTrackballController c in controllers.OfType<ChartTrackballController>().ToList())
-                    {
-                        controllers.Remove(c);
-                    }
-                }
-            }
-        }
-
         public void BeginInit()
         {
             initCount++;
@@ -153,22 +132,11 @@ namespace Telerik.WinControls.UI
             return Palette[Math.Max(0, s.Owner.series.IndexOf(s)) % Palette.Length];
         }
 
-        /// <summary>The point's place on the axes; categorical points sit at a numeric category,
-        /// else at their position.</summary>
-        private static PointPair ToPair(DataPoint p, int index)
+        /// <summary>The point's place on the axes; scatter line series hold scatter points.</summary>
+        private static PointPair ToPair(DataPoint p)
         {
-            ScatterDataPoint sp = p as ScatterDataPoint;
-            if (sp != null)
-            {
-                return new PointPair(sp.XValue, sp.YValue);
-            }
-            CategoricalDataPoint cp = (CategoricalDataPoint)p;
-            double x = index + 1;
-            if (cp.Category is IConvertible && !(cp.Category is string))
-            {
-                x = Convert.ToDouble(cp.Category, CultureInfo.InvariantCulture);
-            }
-            return new PointPair(x, cp.Value ?? PointPair.Missing);
+            ScatterDataPoint sp = (ScatterDataPoint)p;
+            return new PointPair(sp.XValue, sp.YValue);
         }
 
         /// <summary>Builds the ZedGraph pane for the chart in the given rectangle, scaled.</summary>
@@ -196,15 +164,14 @@ namespace Telerik.WinControls.UI
             foreach (ChartSeries s in series)
             {
                 PointPairList list = new PointPairList();
-                for (int i = 0; i < s.DataPoints.Count; i++)
+                foreach (DataPoint p in s.DataPoints)
                 {
-                    list.Add(ToPair(s.DataPoints[i], i));
+                    list.Add(ToPair(p));
                 }
                 string label = string.IsNullOrEmpty(s.LegendTitle) ? s.Name : s.LegendTitle;
                 Color color = ColorOf(s);
                 LineItem curve = pane.AddCurve(label, list, color, SymbolType.None);
                 curve.Label.IsVisible = !string.IsNullOrEmpty(label);
-                curve.Line.IsVisible = s.DrawsLine;
                 curve.Line.Width = s.BorderWidth;
                 curve.Line.IsAntiAlias = true;
                 CartesianSeries cs = s as CartesianSeries;
@@ -292,7 +259,7 @@ namespace Telerik.WinControls.UI
                             double bestDistance = double.MaxValue;
                             for (int i = 0; i < s.DataPoints.Count; i++)
                             {
-                                PointPair pp = ToPair(s.DataPoints[i], i);
+                                PointPair pp = ToPair(s.DataPoints[i]);
                                 double distance = Math.Abs(pp.X - cursorX);
                                 if (!pp.IsInvalid && distance < bestDistance)
                                 {

@@ -5,36 +5,18 @@ namespace Telerik.Charting
     /// <summary>A point of a chart series.</summary>
     public abstract class DataPoint
     {
-        private object label;
-
-        /// <summary>The label shown for the point; when none is set, the point's value.</summary>
-        public object Label
-        {
-            get { return label ?? DefaultLabel; }
-            set { label = value; }
-        }
-
-        internal abstract object DefaultLabel { get; }
+        /// <summary>The label shown for the point: its value.</summary>
+        public abstract object Label { get; }
     }
 
-    /// <summary>A value at a category, as a LineSeries holds it.</summary>
+    /// <summary>A value at a category.</summary>
     public class CategoricalDataPoint : DataPoint
     {
-        public CategoricalDataPoint()
-        {
-        }
-
-        public CategoricalDataPoint(double value, object category)
-        {
-            Value = value;
-            Category = category;
-        }
-
         public double? Value { get; set; }
 
         public object Category { get; set; }
 
-        internal override object DefaultLabel
+        public override object Label
         {
             get { return Value; }
         }
@@ -43,10 +25,6 @@ namespace Telerik.Charting
     /// <summary>An (x, y) point, as scatter series hold it.</summary>
     public class ScatterDataPoint : DataPoint
     {
-        public ScatterDataPoint()
-        {
-        }
-
         public ScatterDataPoint(double xValue, double yValue)
         {
             XValue = xValue;
@@ -57,7 +35,7 @@ namespace Telerik.Charting
 
         public double YValue { get; set; }
 
-        internal override object DefaultLabel
+        public override object Label
         {
             get { return YValue; }
         }
