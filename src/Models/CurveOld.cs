@@ -203,6 +203,11 @@ namespace HCCalc.Models
                     triangular.Gamma = Gamma;
 
                     triangular.Alpha = Alpha;
+                    // Each setter ignores a value out of order with the ones already set, so
+                    // bounds below the defaults (0, 1, 0.5), as percent rows give, need a second
+                    // pass once Alpha is in place.
+                    triangular.Beta = Beta;
+                    triangular.Gamma = Gamma;
                     distribution = triangular;
 
                     mean = (triangular.Alpha + triangular.Beta + triangular.Gamma) / 3;

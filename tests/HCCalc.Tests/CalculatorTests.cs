@@ -68,6 +68,15 @@ namespace HCCalc.Tests
         }
 
         [Fact]
+        public void CurveOldTriangularPercentStaysBetweenItsBounds()
+        {
+            // Porosity 10 % to 30 %: the fractions lie below the distribution's default bounds.
+            var curve = new CurveOld(10, 30, 3, true);
+            Assert.InRange(curve.Maximum(), 30, 40);
+            Assert.InRange(curve.cmean, 18, 22);
+        }
+
+        [Fact]
         public void BetaPercentCurveWithTheModeMidwayIsDrawn()
         {
             // 10 / 20 / 30 %: the weighted mean equals the mode only up to rounding.
