@@ -91,12 +91,9 @@ namespace HCCalc.Tests
         public MapServiceTests(MapServerFixture server)
         {
             this.server = server;
-            if (AppGlobals.ShapeRender == null)
-            {
-                // As the MainWindow constructor sets them.
-                AppGlobals.ShapeRender = new ShapeFileRender();
-                AppGlobals.TextLayer = new MapLayer();
-            }
+            // As the MainWindow constructor sets them.
+            AppGlobals.ShapeRender = AppGlobals.ShapeRender ?? new ShapeFileRender();
+            AppGlobals.TextLayer = AppGlobals.TextLayer ?? new MapLayer();
         }
 
         [Fact]
