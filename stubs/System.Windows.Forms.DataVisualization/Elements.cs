@@ -12,8 +12,38 @@ namespace System.Windows.Forms.DataVisualization.Charting
         public string Name { get; set; }
     }
 
+    /// <summary>Elements or points of a chart; every change redraws the chart.</summary>
+    public abstract class ChartElementCollection<T> : Collection<T>
+    {
+        protected override void InsertItem(int index, T item)
+        {
+            base.InsertItem(index, item);
+            Changed();
+        }
+
+        protected override void SetItem(int index, T item)
+        {
+            base.SetItem(index, item);
+            Changed();
+        }
+
+        protected override void RemoveItem(int index)
+        {
+            base.RemoveItem(index);
+            Changed();
+        }
+
+        protected override void ClearItems()
+        {
+            base.ClearItems();
+            Changed();
+        }
+
+        internal abstract void Changed();
+    }
+
     /// <summary>Elements of a chart, kept by name; a change redraws the chart.</summary>
-    public abstract class ChartNamedElementCollection<T> : Collection<T> where T : ChartNamedElement, new()
+    public abstract class ChartNamedElementCollection<T> : ChartElementCollection<T> where T : ChartNamedElement, new()
     {
         internal Chart Chart { get; set; }
 
@@ -41,31 +71,7 @@ namespace System.Windows.Forms.DataVisualization.Charting
             return item;
         }
 
-        protected override void InsertItem(int index, T item)
-        {
-            base.InsertItem(index, item);
-            Changed();
-        }
-
-        protected override void SetItem(int index, T item)
-        {
-            base.SetItem(index, item);
-            Changed();
-        }
-
-        protected override void RemoveItem(int index)
-        {
-            base.RemoveItem(index);
-            Changed();
-        }
-
-        protected override void ClearItems()
-        {
-            base.ClearItems();
-            Changed();
-        }
-
-        internal void Changed()
+        internal override void Changed()
         {
             if (Chart != null)
             {
@@ -179,7 +185,7 @@ namespace System.Windows.Forms.DataVisualization.Charting
     }
 
     /// <summary>The points of a series; a change redraws the chart.</summary>
-    public class DataPointCollection : Collection<DataPoint>
+    public class DataPointCollection : ChartElementCollection<DataPoint>
     {
         internal SeriesCollection Owner { get; set; }
 
@@ -190,31 +196,7 @@ namespace System.Windows.Forms.DataVisualization.Charting
             return Count - 1;
         }
 
-        protected override void InsertItem(int index, DataPoint item)
-        {
-            base.InsertItem(index, item);
-            Changed();
-        }
-
-        protected override void SetItem(int index, DataPoint item)
-        {
-            base.SetItem(index, item);
-            Changed();
-        }
-
-        protected override void RemoveItem(int index)
-        {
-            base.RemoveItem(index);
-            Changed();
-        }
-
-        protected override void ClearItems()
-        {
-            base.ClearItems();
-            Changed();
-        }
-
-        private void Changed()
+        internal override void Changed()
         {
             if (Owner != null)
             {
