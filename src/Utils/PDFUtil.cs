@@ -472,6 +472,7 @@ namespace HCCalc.Utils
                 valores.Add(row.name, row.Minim_Factor);
                 valore.Add(row.Minim_Factor);
             }
+            double factorScale = chanceControl.oldStructure ? 100 : 1;
             foreach (var row in chanceControl.ChanceStructureComponentModel)
             {
                 // Summary rows are recognised only by these exact names. A renamed summary row
@@ -490,24 +491,25 @@ namespace HCCalc.Utils
                         // are marked.
                         if (row.Minim_Factor == valore.Min())
                         {
-                            // Factors are fractions shown as percentages with at most two
-                            // decimals, e.g. 0.12345 gives "12.35%" and 0.5 gives "50%".
-                            addTableRow(_table, new string[] { row.name, (row.Minim_Factor * 100).ToString("0.##") + "%", "Critic" }, false);
+                            // Factors are shown as percentages with at most two decimals. The
+                            // chance grid holds them in percent (50 gives "50%"); only the old
+                            // rating layout holds fractions (0.5 gives "50%").
+                            addTableRow(_table, new string[] { row.name, (row.Minim_Factor * factorScale).ToString("0.##") + "%", "Critic" }, false);
                         }
                         else
                         {
-                            addTableRow(_table, new string[] { row.name, (row.Minim_Factor * 100).ToString("0.##") + "%", "" }, false);
+                            addTableRow(_table, new string[] { row.name, (row.Minim_Factor * factorScale).ToString("0.##") + "%", "" }, false);
                         }
                     }
                     else
                     {
                         if (row.Minim_Factor == valore.Min())
                         {
-                            addTableRow(_table, new string[] { row.name, (row.Minim_Factor * 100).ToString("0.##") + "%", "Critic" }, true);
+                            addTableRow(_table, new string[] { row.name, (row.Minim_Factor * factorScale).ToString("0.##") + "%", "Critic" }, true);
                         }
                         else
                         {
-                            addTableRow(_table, new string[] { row.name, (row.Minim_Factor * 100).ToString("0.##") + "%", "" }, true);
+                            addTableRow(_table, new string[] { row.name, (row.Minim_Factor * factorScale).ToString("0.##") + "%", "" }, true);
                         }
                     }
                 }

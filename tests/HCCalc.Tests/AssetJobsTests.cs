@@ -2,6 +2,7 @@ using System;
 using System.IO;
 using System.Linq;
 using System.Text;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using HCCalc.Forms;
 using HCCalc.Forms.Controls;
@@ -304,6 +305,14 @@ namespace HCCalc.Tests
             string path = TempFile(".pdf");
             using (MainWindow window = SavedAsset("PDF Job"))
             {
+                // The chance grid's factors are in percent; the least, 50, is the critical one.
+                Open(window, "tabPageChance");
+                ChanceControl chance = SimulationTests.Find<ChanceControl>(window, "chanceControl");
+                string[] factors = { "90", "80", "70", "60", "50" };
+                for (int row = 0; row < factors.Length; row++)
+                {
+                    TabJobsTests.Edit(chance.dataGridViewChance, 2, row, factors[row]);
+                }
                 SaveAs(path);
                 Click(window, "toolStripButton2");
             }
@@ -313,7 +322,10 @@ namespace HCCalc.Tests
             PdfReader reader = new PdfReader(bytes);
             Assert.Equal(4, reader.NumberOfPages);
             Assert.Contains("(PDF Job", Encoding.ASCII.GetString(reader.GetPageContent(1)));
-            Assert.Contains("(Chance of Geologic Success Detail)", Encoding.ASCII.GetString(reader.GetPageContent(4)));
+            string chancePage = Encoding.ASCII.GetString(reader.GetPageContent(4));
+            Assert.Contains("(Chance of Geologic Success Detail)", chancePage);
+            Assert.Equal(new[] { "(90%)", "(80%)", "(70%)", "(60%)", "(50%)", "(Critic)", "(15.12%)" },
+                Regex.Matches(chancePage, @"\((\d+(\.\d+)?%|Critic)\)").Cast<Match>().Select(m => m.Value));
             // Page 3's chart is the report's reserve curve, drawn in green (0, 187, 0).
             PdfDictionary images = reader.GetPageN(3).GetAsDict(PdfName.Resources).GetAsDict(PdfName.Xobject);
             byte[] chart = images.Keys.Select(k => PdfReader.GetStreamBytes((PrStream)PdfReader.GetPdfObject(images.Get(k)))).OrderBy(b => b.Length).Last();

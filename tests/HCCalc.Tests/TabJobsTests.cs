@@ -55,7 +55,7 @@ namespace HCCalc.Tests
         }
 
         /// <summary>Ends an edit of a grid cell as a user does: the text typed, then Enter.</summary>
-        private static void Edit(DataGridView grid, int column, int row, string text)
+        internal static void Edit(DataGridView grid, int column, int row, string text)
         {
             grid.CurrentCell = grid[column, row];
             grid.BeginEdit(true);
