@@ -316,6 +316,8 @@ namespace HCCalc.Tests
             {
                 Edit(chance.dataGridViewChance, 2, row, factors[row]);
             }
+            // A percent sign after a factor is read as the same number.
+            Edit(chance.dataGridViewChance, 2, 1, "90%");
             Assert.Equal("21.60 %", chance.dataGridViewChance[2, 5].Value);
             window = SaveAndReopen(window, "Chance");
             chance = Find<ChanceControl>(window, "chanceControl");

@@ -742,7 +742,7 @@ namespace HCCalc.Forms.Controls
                                         // share a name both receive the value.
                                         if (chanceComponent.name == dataGridViewChance[0, i].Value.ToString())
                                         {
-                                            chanceComponent.Minim_Factor = Convert.ToDouble(dataGridViewChance[2, r].Value);//set valor de Min_Factor
+                                            chanceComponent.Minim_Factor = Convert.ToDouble(minValueStr);//set valor de Min_Factor
                                             chanceComponent.update = true;
                                             double factorTotal = 1;
                                             // The total row is found by its label text, not by
@@ -823,7 +823,7 @@ namespace HCCalc.Forms.Controls
                                                 // the item index is the distance below the parent
                                                 // minus one. Example: component at row 3 and edited
                                                 // row 5 give ItemsViewModel[1].
-                                                chanceComponent.ItemsViewModel[r - i - 1].value = Convert.ToDouble(dataGridViewChance[1, r].Value);//Atribuindo valor ao Item do  ComponentItemList
+                                                chanceComponent.ItemsViewModel[r - i - 1].value = Convert.ToDouble(minValueStr);//Atribuindo valor ao Item do  ComponentItemList
 
                                                 chanceComponent.ItemsViewModel[r - i - 1].Update = true;//faz o componente do grupo ser atualizado
                                                 chanceComponent.update = true;//faz o componente do grupo ser atualizado
@@ -873,7 +873,7 @@ namespace HCCalc.Forms.Controls
                                                         }
                                                         else
                                                         {
-                                                            double overRide = Convert.ToDouble(dataGridViewChance[1, _1 - 1].Value);
+                                                            double overRide = Convert.ToDouble(dataGridViewChance[1, _1 - 1].Value.ToString().Replace("%", ""));
                                                             dataGridViewChance[1, _1].Value = ((overRide * 100).ToString("#.00") + " %");
                                                         }
                                                     }
@@ -883,7 +883,7 @@ namespace HCCalc.Forms.Controls
                                             {
                                                 // A component without items is rated directly, so
                                                 // its own cell is its factor.
-                                                chanceComponent.Minim_Factor = Convert.ToDouble(dataGridViewChance[1, r].Value);//Atribuindo valor ao Item do  ComponentItemList
+                                                chanceComponent.Minim_Factor = Convert.ToDouble(minValueStr);//Atribuindo valor ao Item do  ComponentItemList
                                                 chanceComponent.update = true;//faz o componente do grupo ser atualizado
 
                                                 double factorTotal = 1;
@@ -907,7 +907,7 @@ namespace HCCalc.Forms.Controls
                                                         }
                                                         else
                                                         {
-                                                            double overRide = Convert.ToDouble(dataGridViewChance[1, _1 - 1].Value);
+                                                            double overRide = Convert.ToDouble(dataGridViewChance[1, _1 - 1].Value.ToString().Replace("%", ""));
                                                             dataGridViewChance[1, _1].Value = ((overRide * 100).ToString("#.00") + " %");
                                                         }
                                                     }
@@ -930,7 +930,7 @@ namespace HCCalc.Forms.Controls
                             }
                             else
                             {
-                                double overRide = Convert.ToDouble(dataGridViewChance[1, r].Value);
+                                double overRide = Convert.ToDouble(minValueStr);
                                 dataGridViewChance[1, r + 1].Value = ((overRide * 100).ToString("#.00") + " %");
                             }
                         }
