@@ -442,7 +442,8 @@ namespace HCCalc.Forms.Controls
         /// </summary>
         private void linkLabel2_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            PaginaActual--;
+            if (PaginaActual > 1)
+                PaginaActual--;
             FiltrarRodadasInfo(textBox1.Text);
         }
 
