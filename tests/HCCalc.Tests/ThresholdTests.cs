@@ -3,6 +3,7 @@ using System.Windows.Forms;
 using HCCalc.Forms;
 using HCCalc.Forms.Controls;
 using HCCalc.Models;
+using HCCalc.Models.ViewModel;
 using Xunit;
 
 namespace HCCalc.Tests
@@ -48,6 +49,12 @@ namespace HCCalc.Tests
                 Assert.False(SimulationTests.Find<Label>(control, "label13").Visible);
                 Assert.Equal(threshold, control.thresholdModel.CommercialThresold);
                 Assert.True(control.thresholdModel.PimiaryOil);
+
+                // Another version's thresholds are shown as stored, not replaced by the ones on screen.
+                var other = new ThresholdViewModel(false, true, false, true, false, 1, 0);
+                control.SetModel(other);
+                Assert.Equal(1, other.CommercialThresold);
+                Assert.Equal("1.00", SimulationTests.Find<TextBox>(control, "CommercialtextBox").Text);
             }
         }
 

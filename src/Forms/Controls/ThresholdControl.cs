@@ -24,9 +24,9 @@ namespace HCCalc.Forms.Controls
         public Curves EconomicCurve;
 		public EventHandler changeFieldEvent;
         /// <summary>
-        /// Set while UpadateControl pushes model values into the controls. Only the two check box
-        /// and two text box handlers check it. The radio button handlers and
-        /// checkBox1_CheckedChanged still run their cuts and notify listeners while it is set.
+        /// Set while UpadateControl pushes model values into the controls, or while enableFields
+        /// clears them. The check box, text box and radio button handlers all skip their work
+        /// while it is set.
         /// </summary>
         private bool ignoreUpdate = false;
 
@@ -204,6 +204,7 @@ namespace HCCalc.Forms.Controls
             // the null check and shows label1 until a new curve is set.
             if (!enabled)
             {
+                ignoreUpdate = true;
                 EconomictextBox.Text = "";
                 CommercialtextBox.Text = "";
                 //Zerar o Simulation Control
@@ -231,6 +232,7 @@ namespace HCCalc.Forms.Controls
                 labelP50Econ.Text = "";
                 labelP10Econ.Text = "";
                 labelP01Econ.Text = "";
+                ignoreUpdate = false;
 
             }
         }
@@ -477,7 +479,7 @@ namespace HCCalc.Forms.Controls
                             }
                         }
 
-                        Curves curvesWithThresholdGas = new Curves(converttogas);
+                        Curves curvesWithThresholdGas = new Curves(listaValoresHC);
 
                         if (primaryOil)
                         {
@@ -708,7 +710,7 @@ namespace HCCalc.Forms.Controls
                             }
                         }
 
-                        Curves curvesWithThresholdGas = new Curves(converttogas);
+                        Curves curvesWithThresholdGas = new Curves(listaValoresHC);
 
                         if (primaryOil)
                         {
@@ -937,6 +939,8 @@ namespace HCCalc.Forms.Controls
         /// </summary>
         private void PrimaryOilradioButton_CheckedChanged(object sender, EventArgs e)
         {
+            if (ignoreUpdate)
+                return;
 
 
             // Runs both for the button being unchecked and for the one being checked. The disable
@@ -1049,6 +1053,8 @@ namespace HCCalc.Forms.Controls
         /// </summary>
         private void TotalHydrocarbonsradioButton_CheckedChanged(object sender, EventArgs e)
         {
+            if (ignoreUpdate)
+                return;
 
             // Same rule as primary oil: the unchecked branch disables the group box, and it is
             // enabled again by the handler of the button that is now checked.
@@ -1075,6 +1081,8 @@ namespace HCCalc.Forms.Controls
 
         private void checkBox1_CheckedChanged(object sender, EventArgs e)
         {
+            if (ignoreUpdate)
+                return;
 
             // Unlike the other handlers, listeners are told of the change before the charts are
             // redrawn.
@@ -1091,6 +1099,8 @@ namespace HCCalc.Forms.Controls
         }
         private void radioButton1_CheckedChanged(object sender, EventArgs e)
         {
+            if (ignoreUpdate)
+                return;
             // Follows TotalLiquidsRadioButton, with the same enable and disable rule as the other
             // volume type buttons.
             if (TotalLiquidsRadioButton.Checked)
