@@ -199,7 +199,7 @@ namespace HCCalc.Forms
             decimal A1, A2, A3, A4, A5, A6, A7, A8;
                                 
 
-            A1 = 0.64225133E+00M;              
+            A1 = 0.64225133E-01M;              
             A2 = 0.53530771M * TR - 0.61232032M;         
             A3 = 0.31506237M * TR - 1.0467099M - 0.57832729M / (TR * TR);       
             A4 = TR;       

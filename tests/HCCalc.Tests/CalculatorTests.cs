@@ -27,9 +27,10 @@ namespace HCCalc.Tests
             var ger = new GER();
             Assert.True(ger.setParameters("60", "200", "14.7", "3000", "0", "50", "0.65", "0", "0", "0"));
             double e = (double)ger.Value();
-            // E = Tsc * P / (Z * T * Psc); a natural gas at 3000 psia and 200 F has Z near 0.85 to 0.95.
+            // E = Tsc * P / (Z * T * Psc); at 3000 psia and 200 F this gas (Tpr 1.76, Ppr 4.47)
+            // has Z near 0.89 on the Standing-Katz chart.
             double z = 519.7 * 3000 / (e * 659.7 * 14.7);
-            Assert.InRange(z, 0.8, 0.97);
+            Assert.InRange(z, 0.87, 0.91);
         }
 
         [Fact]
