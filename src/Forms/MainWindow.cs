@@ -976,6 +976,7 @@ namespace HCCalc.Forms
                     {
                         discardNewAsset();
                         reloadAssetTree(selected);
+                        processNewVersion = false;
                     }
                     else
                     {
@@ -1051,6 +1052,7 @@ namespace HCCalc.Forms
                 {
                     discardNewAsset();
                     reloadAssetTree(selected);
+                    approveAsset = false;
                 }
                 else
                 {
