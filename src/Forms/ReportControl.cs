@@ -473,7 +473,7 @@ namespace HCCalc.Forms
                                         ViewUtil.getSimulationUnitText(unitOil, SimuationUnits.GAS),
                                          System.Drawing.Color.FromArgb(0, 187, 0), name3, true, true);
 
-                                    ChartUtil.drawCumulativeProbabilityCurveTelerikPlot(ChartsArray[4], recGasDissArray,
+                                    ChartUtil.drawCumulativeProbabilityCurveTelerikPlot(ChartsArray[4], recEquivArray,
                                         ViewUtil.getSimulationUnitText(unitOil, SimuationUnits.EQUIV),
                                          System.Drawing.Color.FromArgb(0, 187, 0), name7, true, true);
                                 }
@@ -562,8 +562,8 @@ namespace HCCalc.Forms
                                          System.Drawing.Color.FromArgb(0, 187, 0), name3, true, true);
 
                                     ChartUtil.drawCumulativeProbabilityCurveTelerikPlot(ChartsArray[3], recCondArray,
-                                        ViewUtil.getSimulationUnitText(unitOil, SimuationUnits.GAS),
-                                         System.Drawing.Color.FromArgb(0, 187, 0), name6, true, true);
+                                        ViewUtil.getSimulationUnitText(unitOil, SimuationUnits.OIL),
+                                         System.Drawing.Color.FromArgb(0, 187, 0), name5, true, true);
 
 
                                     ChartUtil.drawCumulativeProbabilityCurveTelerikPlot(ChartsArray[4], recEquivArray,
