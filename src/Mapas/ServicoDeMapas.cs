@@ -31,8 +31,8 @@ namespace HCCalc.Mapas
         private Campo[] campos;
         /// <summary>
         /// Minimum number of production records needed before a trend line is drawn. It is only set
-        /// inside getTrendParameters, so it stays 0 until the first chart with at least one record
-        /// has gone through that call.
+        /// inside getTrendParameters, so it stays 0 until the first chart has gone through that
+        /// call.
         /// </summary>
         public int TypeRegression;
 
@@ -45,8 +45,7 @@ namespace HCCalc.Mapas
         /// <summary>
         /// Returns feature IDs of wells whose name contains the given text, or null if wells are
         /// not loaded yet. Well names are lowercased and stripped of spaces, dashes and
-        /// underscores. The search text only loses dashes and underscores and is not lowercased, so
-        /// uppercase or inner spaces in it never match.
+        /// underscores. The search text is normalised the same way before matching.
         /// </summary>
         public List<int> getPocosByName(string partialName)
         {
@@ -56,7 +55,7 @@ namespace HCCalc.Mapas
                 return null;
             }
 
-            partialName = partialName.Trim().Replace("-", "").Replace("_", "");
+            partialName = partialName.ToLower().Trim().Replace(" ", "").Replace("-", "").Replace("_", "");
             List<int> hfid = new List<int>();
 
             foreach (var p in pocos)
@@ -278,6 +277,9 @@ namespace HCCalc.Mapas
 
                         }
 
+                        //Get trend parameters
+                        string strParam = getTrendParameters();
+
                         //Adiciona linha de tendência
                         if (prod.Count() >= TypeRegression)
                         {
@@ -285,9 +287,6 @@ namespace HCCalc.Mapas
                             Series inputSeries = mychart.Series["serie"];
                             Series outputSeries = mychart.Series.Add("serietrendout");
                             outputSeries.ChartType = SeriesChartType.Line;
-
-                            //Get trend parameters
-                            string strParam = getTrendParameters();
 
                             mychart.DataManipulator.FinancialFormula(FinancialFormula.Forecasting, strParam, inputSeries, outputSeries);
                         }
@@ -365,15 +364,15 @@ namespace HCCalc.Mapas
                     count++;
                 }
 
+                //Get trend parameters
+                string strParam = getTrendParameters();
+
                 //Adiciona linha de tendência
                 if (prod.Count() >= TypeRegression)
                 {
                     Series inputSeries = mychart.Series["serie"];
                     Series outputSeries = mychart.Series.Add("serietrendout");
                     outputSeries.ChartType = SeriesChartType.Line;
-
-                    //Get trend parameters
-                    string strParam = getTrendParameters();
 
                     mychart.DataManipulator.FinancialFormula(FinancialFormula.Forecasting, strParam, inputSeries, outputSeries);
                 }
@@ -392,7 +391,12 @@ namespace HCCalc.Mapas
             MemoryStream mStream = new MemoryStream();
             byte[] pData = blob;
             mStream.Write(pData, 0, Convert.ToInt32(pData.Length));
-            System.Drawing.Bitmap bm = new System.Drawing.Bitmap(mStream, false);
+            mStream.Position = 0;
+            System.Drawing.Bitmap bm;
+            using (System.Drawing.Bitmap src = new System.Drawing.Bitmap(mStream, false))
+            {
+                bm = new System.Drawing.Bitmap(src);
+            }
             mStream.Dispose();
             return bm;
         }

@@ -109,6 +109,8 @@ namespace HCCalc.Tests
 
             mapas.loadPocos();
             Assert.Equal(11, mapas.getPocosNames().Count);
+            // The search ignores case, spaces and dashes on both sides.
+            Assert.Equal(new List<int> { mapas.GetPocoFeature("7-MRL-3D-RJS") }, mapas.getPocosByName("7 MRL"));
             var ids = new List<int> { mapas.GetPocoFeature("7-MRL-3D-RJS"), mapas.GetPocoFeature("1-SPS-99") };
             string html = mapas.getPocoInformation(ids);
             Assert.Equal(2, html.Split(new[] { "</body>" }, StringSplitOptions.None).Length - 1);
