@@ -512,7 +512,7 @@ namespace HCCalc.Models
                                     // value times 100 with min and max, which are in percent.
                                     if (this.Percent)
                                     {
-                                        if (number > 100 || number < 0)
+                                        if (number > 1 || number < 0)
                                         {
                                             number = -1;
                                             continue;
@@ -671,10 +671,10 @@ namespace HCCalc.Models
                                         // Same pairing rule as the lognormal branch.
                                         rand = Utils.EURUtils.GetCorrelationMultiVariada(this.CORRELATION, this.POROSITYCORRELATION.NumberRandomForEquation(i), rand);
                                     }
-                                    rand = visualizar.InverseCumulativeDistribution(rand);
+                                    double quantile = visualizar.InverseCumulativeDistribution(rand);
                                     // The beta quantile in the range 0 to 1 is mapped onto the
                                     // interval from low to high.
-                                    number = rand * d2 + p10;
+                                    number = quantile * d2 + p10;
                                     if (this.Percent)
                                     {
                                         if (number > 100 || number < 0)
@@ -743,7 +743,6 @@ namespace HCCalc.Models
             // 2.5631031310892 ≈ 0.390. Both values must be above zero for the logarithms to be
             // finite.
             mu = (Math.Log(P10) + Math.Log(P90)) / 2;
-            mu = mu < 0 ? mu * -1 : mu;
             // Equal P10 and P90 would give sigma 0. A tiny sigma is used instead, so the curve is
             // almost a single value.
             if (P90 == P10)

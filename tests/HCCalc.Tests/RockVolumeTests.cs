@@ -87,6 +87,19 @@ namespace HCCalc.Tests
             AssertProduct(control.getCurveFromGrvTrapFillNetGross(), grv.CalculateMeanFunc() * trapFill * netGross);
         }
 
+        [Fact]
+        public void ALognormalBelowOneAndAPercentNormalNearTheTopKeepTheirRange()
+        {
+            var control = NewControl(new SettingsViewModel { iterations = 6000 }, m =>
+            {
+                m.isClosedArea = true;
+                m.p90Area = 0.2; m.modeArea = 0.25; m.p10Area = 0.4; m.typeArea = 1; m.unitArea = Units.SQUARE_KM;
+                m.p90AreaPercent = 60; m.modeAreaPercent = 80; m.p10AreaPercent = 95; m.typeAreaPercent = 2;
+            });
+            AssertDrawn(control.getCurveFromArea(), 0.2, 0.25, 0.4, 1);
+            Assert.InRange(control.getCurveFromAreaPercent().Numbers.Max(), 60, 100);
+        }
+
         /// <summary>
         /// Lognormal and normal meet P90 and P10; triangular and beta lie between the minimum and
         /// the maximum with the mean their mode gives.
