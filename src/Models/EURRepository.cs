@@ -379,6 +379,7 @@ namespace HCCalc.Models {
                     // Blocks waiting for console input once per conflict.
                     Console.ReadLine();
                 }
+                db.ChangeConflicts.ResolveAll(RefreshMode.KeepChanges);
                 MessageBox.Show(e.Message);
 
             }
