@@ -531,11 +531,11 @@ namespace HCCalc.Forms.Controls
             // Three rows in a fixed order: computed product, override, FINAL.
             // setChanceViewModelValues finds the override both as the row above FINAL and as the
             // second-to-last row, so this order must stay.
-            for (int _1 = 0; _1 < 3; _1++)
+            for (int pass = 0; pass < 3; pass++)
             {
                 int i = DataGridView.Rows.Add();
                 DataGridViewRow row = DataGridView.Rows[i];
-                switch (_1)
+                switch (pass)
                 {
                     case 0:
                         row.Cells[0].Value = "EXPLORATION PROSPECT Chance of Success (components)";
@@ -747,9 +747,9 @@ namespace HCCalc.Forms.Controls
                                             double factorTotal = 1;
                                             // The total row is found by its label text, not by
                                             // index, so the label must match addLastRows exactly.
-                                            for (int _1 = 0; _1 < dataGridViewChance.Rows.Count; _1++)
+                                            for (int row = 0; row < dataGridViewChance.Rows.Count; row++)
                                             {
-                                                if (dataGridViewChance[0, _1].Value.ToString() == "GEOLOGIC CHANCE SUCCESS")//linha de saida
+                                                if (dataGridViewChance[0, row].Value.ToString() == "GEOLOGIC CHANCE SUCCESS")//linha de saida
                                                 {
                                                     foreach (ChanceStructureComponentViewModel component in this.ChanceStructureComponentModel)
                                                     {
@@ -758,7 +758,7 @@ namespace HCCalc.Forms.Controls
                                                         // give 0.8 × 0.5 = 0.4, shown as "40.00 %".
                                                         factorTotal = factorTotal * (component.Minim_Factor / 100);
                                                     }
-                                                    dataGridViewChance[2, _1].Value = ((factorTotal * 100).ToString("0.00") + " %");
+                                                    dataGridViewChance[2, row].Value = ((factorTotal * 100).ToString("0.00") + " %");
                                                     FinalSuccesNotUserSeted = factorTotal;
                                                 }
                                             }
@@ -836,19 +836,19 @@ namespace HCCalc.Forms.Controls
                                                 // first MINIMUM FACTOR row. That row closes this
                                                 // component's item block and is refreshed with the
                                                 // new minimum.
-                                                for (int _1 = r; _1 < dataGridViewChance.Rows.Count; _1++)
+                                                for (int row = r; row < dataGridViewChance.Rows.Count; row++)
                                                 {
-                                                    if (dataGridViewChance[0, _1].Value.ToString() == "MINIMUM FACTOR")
+                                                    if (dataGridViewChance[0, row].Value.ToString() == "MINIMUM FACTOR")
                                                     {
-                                                        dataGridViewChance[1, _1].Value = chanceComponent.Minim_Factor.ToString();
+                                                        dataGridViewChance[1, row].Value = chanceComponent.Minim_Factor.ToString();
                                                         break;
                                                     }
                                                 }
 
                                                 double factorTotal = 1;
-                                                for (int _1 = 0; _1 < dataGridViewChance.Rows.Count; _1++)
+                                                for (int row = 0; row < dataGridViewChance.Rows.Count; row++)
                                                 {
-                                                    if (dataGridViewChance[0, _1].Value.ToString() == "EXPLORATION PROSPECT Chance of Success (components)")
+                                                    if (dataGridViewChance[0, row].Value.ToString() == "EXPLORATION PROSPECT Chance of Success (components)")
                                                     {
                                                         foreach (ChanceStructureComponentViewModel component in this.ChanceStructureComponentModel)
                                                         {
@@ -857,24 +857,24 @@ namespace HCCalc.Forms.Controls
                                                             // as "40.00 %".
                                                             factorTotal = factorTotal * component.Minim_Factor;
                                                         }
-                                                        dataGridViewChance[1, _1].Value = ((factorTotal * 100).ToString("#.00") + " %");
+                                                        dataGridViewChance[1, row].Value = ((factorTotal * 100).ToString("#.00") + " %");
                                                         FinalSuccesNotUserSeted = factorTotal;
                                                     }
-                                                    else if (dataGridViewChance[0, _1].Value.ToString() == "FINAL Chance of Success")
+                                                    else if (dataGridViewChance[0, row].Value.ToString() == "FINAL Chance of Success")
                                                     {
                                                         // The row directly above FINAL is the override row.
                                                         // An empty or "0" override lets FINAL show the
                                                         // computed product; any other value replaces it.
                                                         // Example: an override of 0.35 shows "35.00 %".
-                                                        if (dataGridViewChance[1, _1 - 1].Value == null || dataGridViewChance[1, _1 - 1].Value.ToString() == "" || dataGridViewChance[1, _1 - 1].Value.ToString() == "0")
+                                                        if (dataGridViewChance[1, row - 1].Value == null || dataGridViewChance[1, row - 1].Value.ToString() == "" || dataGridViewChance[1, row - 1].Value.ToString() == "0")
                                                         {
-                                                            dataGridViewChance[1, _1].Value = ((factorTotal * 100).ToString("#.00") + " %");
+                                                            dataGridViewChance[1, row].Value = ((factorTotal * 100).ToString("#.00") + " %");
                                                             FinalSuccesNotUserSeted = factorTotal;
                                                         }
                                                         else
                                                         {
-                                                            double overRide = Convert.ToDouble(dataGridViewChance[1, _1 - 1].Value.ToString().Replace("%", ""));
-                                                            dataGridViewChance[1, _1].Value = ((overRide * 100).ToString("#.00") + " %");
+                                                            double overRide = Convert.ToDouble(dataGridViewChance[1, row - 1].Value.ToString().Replace("%", ""));
+                                                            dataGridViewChance[1, row].Value = ((overRide * 100).ToString("#.00") + " %");
                                                         }
                                                     }
                                                 }
@@ -887,28 +887,28 @@ namespace HCCalc.Forms.Controls
                                                 chanceComponent.update = true;//faz o componente do grupo ser atualizado
 
                                                 double factorTotal = 1;
-                                                for (int _1 = 0; _1 < dataGridViewChance.Rows.Count; _1++)
+                                                for (int row = 0; row < dataGridViewChance.Rows.Count; row++)
                                                 {
-                                                    if (dataGridViewChance[0, _1].Value.ToString() == "EXPLORATION PROSPECT Chance of Success (components)")
+                                                    if (dataGridViewChance[0, row].Value.ToString() == "EXPLORATION PROSPECT Chance of Success (components)")
                                                     {
                                                         foreach (ChanceStructureComponentViewModel component in this.ChanceStructureComponentModel)
                                                         {
                                                             factorTotal = factorTotal * component.Minim_Factor;
                                                         }
-                                                        dataGridViewChance[1, _1].Value = ((factorTotal * 100).ToString("#.00") + " %");
+                                                        dataGridViewChance[1, row].Value = ((factorTotal * 100).ToString("#.00") + " %");
                                                         FinalSuccesNotUserSeted = factorTotal;
                                                     }
-                                                    else if (dataGridViewChance[0, _1].Value.ToString() == "FINAL Chance of Success")
+                                                    else if (dataGridViewChance[0, row].Value.ToString() == "FINAL Chance of Success")
                                                     {
-                                                        if (dataGridViewChance[1, _1 - 1].Value == null || dataGridViewChance[1, _1 - 1].Value.ToString() == "" || dataGridViewChance[1, _1 - 1].Value.ToString() == "0")
+                                                        if (dataGridViewChance[1, row - 1].Value == null || dataGridViewChance[1, row - 1].Value.ToString() == "" || dataGridViewChance[1, row - 1].Value.ToString() == "0")
                                                         {
-                                                            dataGridViewChance[1, _1].Value = ((factorTotal * 100).ToString("#.00") + " %");
+                                                            dataGridViewChance[1, row].Value = ((factorTotal * 100).ToString("#.00") + " %");
                                                             FinalSuccesNotUserSeted = factorTotal;
                                                         }
                                                         else
                                                         {
-                                                            double overRide = Convert.ToDouble(dataGridViewChance[1, _1 - 1].Value.ToString().Replace("%", ""));
-                                                            dataGridViewChance[1, _1].Value = ((overRide * 100).ToString("#.00") + " %");
+                                                            double overRide = Convert.ToDouble(dataGridViewChance[1, row - 1].Value.ToString().Replace("%", ""));
+                                                            dataGridViewChance[1, row].Value = ((overRide * 100).ToString("#.00") + " %");
                                                         }
                                                     }
                                                 }
