@@ -389,8 +389,7 @@ namespace HCCalc.Mapas
         public static System.Drawing.Bitmap ByteToImage(byte[] blob)
         {
             MemoryStream mStream = new MemoryStream();
-            byte[] pData = blob;
-            mStream.Write(pData, 0, Convert.ToInt32(pData.Length));
+            mStream.Write(blob, 0, blob.Length);
             mStream.Position = 0;
             System.Drawing.Bitmap bm;
             using (System.Drawing.Bitmap src = new System.Drawing.Bitmap(mStream, false))
