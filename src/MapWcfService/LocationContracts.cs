@@ -1,5 +1,5 @@
 // The data contracts of the map service reference that src lacked: a well (Poco), a production
-// field (Campo) and a point (Ponto), in the generated style of MapService1.cs.
+// field (Campo) and a point (Ponto), in the generated style of InfoContracts.cs.
 namespace HCCalc.MapWcfService
 {
     using System.Runtime.Serialization;
