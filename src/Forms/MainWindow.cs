@@ -1594,10 +1594,9 @@ namespace HCCalc.Forms
         private void setStartSettingsHistory(AssetsHistory asset)
         {
             asset.NM_ITERATIONS = settingsControl.model.iterations;
-            // The literal 2 must equal AssetsRockVolumeTypes.GRV. getSettingsViewModel
-            // reads the mode back by comparing NM_ROCKVOLUME with that enum member, so any other
-            // stored value loads as area and net pay mode.
-            asset.NM_ROCKVOLUME = settingsControl.model.grv ? 2 : 1;
+            // getSettingsViewModel reads the mode back by comparing NM_ROCKVOLUME with
+            // AssetsRockVolumeTypes.GRV, so any other stored value loads as area and net pay mode.
+            asset.NM_ROCKVOLUME = (int)(settingsControl.model.grv ? AssetsHistory.AssetsRockVolumeTypes.GRV : AssetsHistory.AssetsRockVolumeTypes.AreaNetPay);
 
             if (asset.HCYields == null)
             {

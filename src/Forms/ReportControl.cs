@@ -251,10 +251,10 @@ namespace HCCalc.Forms
                     double unitConversion;
                     double unitMultiplier;
                     Units unitOil;
-                    // A rock volume flag of 1 takes the output unit from the area, net pay and
+                    // AreaNetPay takes the output unit from the area, net pay and
                     // yield units. Any other value uses the gross rock volume and yield units. The
                     // resulting unitOil labels every chart below.
-                    if (history.NM_ROCKVOLUME == 1)
+                    if (history.NM_ROCKVOLUME == (int)AssetsHistory.AssetsRockVolumeTypes.AreaNetPay)
                     {
                         var unit = ViewUtil.getUnit(curves.unitArea);
                         var netUnit = ViewUtil.getUnit(curves.unitNetPay);

@@ -1524,10 +1524,10 @@ namespace HCCalc.Models
                 List<CurvesView> lista = new List<CurvesView>();
                 SimulationCurves simulation = Hist.SimulationCurves;
 
-                // Only the value 1 (AssetsRockVolumeTypes.AreaNetPay) selects area and net pay.
+                // Only AssetsRockVolumeTypes.AreaNetPay selects area and net pay.
                 // Any other value, including the 0 left by createNewAsset, lists the GRV rows
                 // instead.
-                if (Hist.NM_ROCKVOLUME == 1)
+                if (Hist.NM_ROCKVOLUME == (int)AssetsRockVolumeTypes.AreaNetPay)
                 {
                     Units uArea = ViewUtil.getUnit(simulation.unitArea);
                     Units uNetPay = ViewUtil.getUnit(simulation.unitNetPay);

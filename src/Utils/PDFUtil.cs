@@ -177,9 +177,9 @@ namespace HCCalc.Utils
             // One counter runs through every optional row, so the stripes keep alternating (first
             // row plain) whichever curves are left out.
             int count = 0;
-            // NM_ROCKVOLUME equal to 1 selects the area-based inputs (Area, Percent Area, Netpay).
-            // Any other value selects the GRV-based inputs.
-            if (history.NM_ROCKVOLUME == 1)
+            // AreaNetPay selects the area-based inputs (Area, Percent Area, Netpay). Any other
+            // value selects the GRV-based inputs.
+            if (history.NM_ROCKVOLUME == (int)AssetsHistory.AssetsRockVolumeTypes.AreaNetPay)
             {
                 valuetext1 = history.Area == null || history.Area.Curves == null ? "" : history.Area.Curves.P90.ToString("0.###");
                 valuetext2 = history.Area == null || history.Area.Curves == null ? "" : history.Area.Curves.P10.ToString("0.###");
