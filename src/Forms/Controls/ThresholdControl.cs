@@ -461,13 +461,6 @@ namespace HCCalc.Forms.Controls
                             }
                             
 
-                            if (converttogas.Count <= 0)
-                            {
-                                // With gas off, the list of "original" values for the green
-                                // overlay becomes the oil-only totals. Both names then refer to
-                                // the same list.
-                                converttogas = listaValoresHC;
-                            }
                             foreach (double dado in listaValoresHC)
                             {
                                 // The threshold is inclusive. Values 0.5, 2 and 3 with a cut of 2
@@ -479,7 +472,7 @@ namespace HCCalc.Forms.Controls
                             }
                         }
 
-                        Curves curvesWithThresholdGas = new Curves(listaValoresHC);
+                        Curves curvesTotalHydrocarbons = new Curves(listaValoresHC);
 
                         if (primaryOil)
                         {
@@ -568,8 +561,8 @@ namespace HCCalc.Forms.Controls
 
                                 if (TotalHydrocarbons)
                                 {
-                                    ChartUtil.drawCurve(curvesWithThresholdGas, plotViewCDEconomic, ChartType.CUMULATIVE_DISTRIBUTION, Color.FromArgb(0, 187, 00));
-                                    ChartUtil.drawCurve(curvesWithThresholdGas, plotViewCPEconomic, ChartType.CUMULATIVE_PROBABILITY, Color.FromArgb(0, 187, 00));
+                                    ChartUtil.drawCurve(curvesTotalHydrocarbons, plotViewCDEconomic, ChartType.CUMULATIVE_DISTRIBUTION, Color.FromArgb(0, 187, 00));
+                                    ChartUtil.drawCurve(curvesTotalHydrocarbons, plotViewCPEconomic, ChartType.CUMULATIVE_PROBABILITY, Color.FromArgb(0, 187, 00));
 
                                 }
                                 if (TotalLiquids)
@@ -694,12 +687,6 @@ namespace HCCalc.Forms.Controls
                                     listaValoresHC.Add(converttogas[i]);
                                 }
                             }
-                            if (converttogas.Count <= 0)
-                            {
-                                // With gas off, the green overlay uses the oil-only totals, and
-                                // both names refer to the same list.
-                                converttogas = listaValoresHC;
-                            }
 
                             foreach (double dado in listaValoresHC)
                             {
@@ -710,7 +697,7 @@ namespace HCCalc.Forms.Controls
                             }
                         }
 
-                        Curves curvesWithThresholdGas = new Curves(listaValoresHC);
+                        Curves curvesTotalHydrocarbons = new Curves(listaValoresHC);
 
                         if (primaryOil)
                         {
@@ -795,8 +782,8 @@ namespace HCCalc.Forms.Controls
 
                                 if (TotalHydrocarbons)
                                 {
-                                    ChartUtil.drawCurve(curvesWithThresholdGas, plotViewCDCommercial, ChartType.CUMULATIVE_DISTRIBUTION, Color.FromArgb(00, 187, 00));
-                                    ChartUtil.drawCurve(curvesWithThresholdGas, plotViewCPCommercial, ChartType.CUMULATIVE_PROBABILITY, Color.FromArgb(00, 187, 00));
+                                    ChartUtil.drawCurve(curvesTotalHydrocarbons, plotViewCDCommercial, ChartType.CUMULATIVE_DISTRIBUTION, Color.FromArgb(00, 187, 00));
+                                    ChartUtil.drawCurve(curvesTotalHydrocarbons, plotViewCPCommercial, ChartType.CUMULATIVE_PROBABILITY, Color.FromArgb(00, 187, 00));
 
                                 }
                                 if (TotalLiquids)
