@@ -74,7 +74,7 @@ namespace HCCalc.Mapas
                         var polyline = new global::Microsoft.Maps.MapControl.WPF.MapPolyline
                         {
                             Locations = this.PointDArrayToLocationCollection(line.Parts[i] as PointD[]),
-                            Stroke = stroke ?? new SolidColorBrush(Color.FromArgb(150, 0xff, 0, 0))
+                            Stroke = stroke
                         };
                         children.Add(polyline);
                     }
