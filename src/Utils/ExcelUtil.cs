@@ -666,6 +666,14 @@ namespace HCCalc.Utils
                         ConvertChartToImage(simulationControl.plotViewCPSimulationGas),
                         ConvertChartToImage(simulationControl.plotViewPDSimulationGas)
                     );
+                    // The report charts in the order PDFwrite takes them; plotSimulation1 is the
+                    // reserve chart.
+                    SetReport_WS(ExcelPackege, simulationControl, reportControl, report_WS,
+                        ConvertChartToImage(reportControl.plotSimulation4),
+                        ConvertChartToImage(reportControl.plotSimulation2),
+                        ConvertChartToImage(reportControl.plotSimulation3),
+                        ConvertChartToImage(reportControl.plotSimulation1)
+                    );
                     #endregion
 
                     //Saves the ExcelPackege

@@ -355,6 +355,9 @@ namespace HCCalc.Tests
                     Assert.Equal("Rec Oil (MMBO)", sheet.Cells["A3"].Value);
                     Assert.Equal(Convert.ToDouble(control.dtResultado.Rows[0][3]), Convert.ToDouble(sheet.Cells["D3"].Value), 9);
                     Assert.Equal(3, sheet.Drawings.Count);
+                    ExcelWorksheet report = package.Workbook.Worksheets["Report"];
+                    Assert.Equal("Excel Job", report.Cells["A1"].Value);
+                    Assert.Equal(4, report.Drawings.Count);
                 }
             }
             File.Delete(path);
