@@ -2096,7 +2096,7 @@ namespace HCCalc.Forms
                 if (hist.Area != null)
                 {
                     viewModel.unitArea = ViewUtil.getUnit(hist.Area.NM_UNIDADE);
-                    viewModel.isClosedArea = hist.Area.BT_CLOSED_AREA;
+                    viewModel.isClosedArea = hist.Area.BT_CLOSED_AREA == true;
                     if (hist.Area.Curves != null)
                     {
                         viewModel.p90Area = hist.Area.Curves.P90;
@@ -2126,7 +2126,7 @@ namespace HCCalc.Forms
                 if (hist.Grv != null)
                 {
                     viewModel.unitAreaGrv = ViewUtil.getUnit(hist.Grv.NM_UNIDADE);
-                    viewModel.isTrapFillNetGross = hist.Grv.BT_GRV_TRAP_GROSS;
+                    viewModel.isTrapFillNetGross = hist.Grv.BT_GRV_TRAP_GROSS == true;
                     if (hist.Grv.CurveAreaGrv != null)
                     {
                         viewModel.p90Grv = hist.Grv.CurveAreaGrv.P90;

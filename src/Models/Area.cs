@@ -24,7 +24,7 @@ namespace HCCalc.Models
 
         private System.Nullable<int> _NM_HIST_ID;
 
-        private bool _BT_CLOSED_AREA;
+        private System.Nullable<bool> _BT_CLOSED_AREA;
 
         private EntityRef<Curves> _Curves;
 
@@ -167,7 +167,7 @@ namespace HCCalc.Models
         }
 
         [global::System.Data.Linq.Mapping.ColumnAttribute(Storage = "_BT_CLOSED_AREA", DbType = "BIT NULL")]
-        public bool BT_CLOSED_AREA
+        public System.Nullable<bool> BT_CLOSED_AREA
         {
             get
             {
@@ -345,7 +345,7 @@ namespace HCCalc.Models
         partial void OnNM_HIST_IDChanging(System.Nullable<int> value);
 
         partial void OnNM_HIST_IDChanged();
-        partial void OnBT_CLOSED_AREAChanging(bool value);
+        partial void OnBT_CLOSED_AREAChanging(System.Nullable<bool> value);
 
         partial void OnBT_CLOSED_AREAChanged();
     }

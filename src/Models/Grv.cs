@@ -15,7 +15,7 @@ namespace HCCalc.Models
 		private static PropertyChangingEventArgs emptyChangingEventArgs;
 
 		private int _NM_ID;
-		private bool _BT_GRV_TRAP_GROSS;
+		private bool? _BT_GRV_TRAP_GROSS;
 		private int? _NM_AREA_CURVE_ID;
 		private int? _NM_TRAP_FILL_CURVE_ID;
 		private int? _NM_NET_GROSS_CURVE_ID;
@@ -67,7 +67,7 @@ namespace HCCalc.Models
 		}
 
 		[Column(Storage="_BT_GRV_TRAP_GROSS", DbType="BIT NULL")]
-		public bool BT_GRV_TRAP_GROSS
+		public bool? BT_GRV_TRAP_GROSS
 		{
 			get
 			{

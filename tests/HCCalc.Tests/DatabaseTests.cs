@@ -133,6 +133,24 @@ namespace HCCalc.Tests
             Assert.Empty(repository.GetAllAssetsHistoriesByAssetId(id));
         }
 
+        [Fact]
+        public void AreaAndGrvRowsWithoutTheirFlagLoad()
+        {
+            // A copy of a saved version under a new asset, written past the program, whose Area
+            // and Grv rows leave the flags null as the columns allow.
+            int id = SaveAssetWithTwoVersions("Jubarte", "Campos").AssetHistAtual.NM_ID;
+            database.Query("INSERT INTO [Assets] (NM_CREATEUSER, NM_STATUS) VALUES (1, 1);"
+                + "CREATE TEMP TABLE copy AS SELECT * FROM [AssetsHistory] WHERE NM_ID = " + id + ";"
+                + "UPDATE copy SET NM_ID = NULL, CH_NAME = 'Jubarte copy', NM_ID_ASSET = last_insert_rowid();"
+                + "INSERT INTO [AssetsHistory] SELECT * FROM copy;"
+                + "INSERT INTO [Area] (NM_UNIDADE, NM_HIST_ID) VALUES (1, last_insert_rowid());"
+                + "INSERT INTO [Grv] (NM_UNIDADE, NM_HIST_ID) SELECT 1, NM_HIST_ID FROM [Area] WHERE NM_ID = last_insert_rowid()");
+            Assert.Contains("Jubarte copy", ListedNames(true, f => { }));
+            AssetsHistory copy = repository.GetAllAssets(true, false, 0).ToList().Select(a => a.AssetHistAtual).Single(h => h.CH_NAME == "Jubarte copy");
+            Assert.Null(copy.Area.BT_CLOSED_AREA);
+            Assert.Null(copy.Grv.BT_GRV_TRAP_GROSS);
+        }
+
         /// <summary>
         /// As MainWindow does: a new asset saved with its first version, then a second version.
         /// </summary>
