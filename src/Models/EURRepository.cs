@@ -92,9 +92,12 @@ namespace HCCalc.Models {
                 }
                 catch (Exception e)
                 {
-                    // Any failure here is only written to the console, so the context may still be
-                    // set with the schema left at an older version.
+                    // The failure is written to the console and passed on to the caller. The
+                    // context is dropped, so no later call works on a missing or older schema, and
+                    // the next construction tries again.
                     Console.WriteLine(e.Message);
+                    db = null;
+                    throw;
                 }
             }
         }
