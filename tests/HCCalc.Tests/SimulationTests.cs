@@ -99,6 +99,14 @@ namespace HCCalc.Tests
                 Assert.Equal("0.00", Text(control, "labelReservP50"));
                 Assert.Equal("0.00", Text(control, "labelMeanSimulationInPlace"));
                 Assert.True(Find<Button>(control, "buttonSimulate").Enabled);
+
+                // A beta area with P90 = mode = P10 passes the checks, but gives no curve.
+                RockVolumeViewModel rock = Find<RockVolumeControl>(window, "rockVolumeControl").model;
+                rock.p90Netpay = 50;
+                rock.typeArea = 4; rock.p90Area = 2000; rock.modeArea = 2000; rock.p10Area = 2000;
+                Find<Button>(control, "buttonSimulate").PerformClick();
+                Assert.StartsWith("Error: an input curve cannot be drawn", Text(control, "labelMessageSimulation"));
+                Assert.Equal("0.00", Text(control, "labelP50Simulation"));
             }
         }
     }

@@ -368,6 +368,15 @@ namespace HCCalc.Forms.Controls
                 return;
             }
 
+            // Values that pass the checks above can still give no curve (Curves drops the error
+            // of a beta with P10 equal to P90), and the loops below would read it.
+            if ((this.settingsControl.model.grv ? curveArea2 == null : curveArea == null || curveNetPay == null)
+                || (this.settingsControl.model.oil && curveYieldOil == null) || (this.settingsControl.model.gas && curveYieldGas == null))
+            {
+                this.labelMessageSimulation.Text = "Error: an input curve cannot be drawn from its values.\nA beta needs P10 above P90.\n";
+                return;
+            }
+
             clearSimulationData();
 
             // Warnings go in front, and the completion note is appended after the results, so both
